@@ -7,7 +7,6 @@
  */
 #include <stdio.h>
 #include <stdlib.h>
-#include <string.h>
 
 static void sector_file(char *path, size_t size, int CommID, unsigned char MF1_Area)
 {
