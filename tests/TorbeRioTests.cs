@@ -63,6 +63,8 @@ public class TorbeRioTests : IDisposable
         Assert.Equal(Tuple.Create("Input string was not in a correct format.", 0), TorbeRio("Read 1 x 3"));
         Assert.Equal(Tuple.Create("Input string was not in a correct format.", 0), TorbeRio("Write 1 2 3 4 5 6 7 8 9 10 20261214 14:00 20261216 1200"));
         Assert.Equal(Tuple.Create("Input string was not in a correct format.", 0), TorbeRio("Clear one 2 3"));
+        Assert.Equal(Tuple.Create("Value was either too large or too small for an unsigned byte.", 0), TorbeRio("Write 1 2 256 4 5 6 7 8 9 10 20261214 1400 20261216 1200"));
+        Assert.Equal(Tuple.Create("", 0), TorbeRio("Read 1 2 0"));
     }
 
     [Fact]

@@ -126,10 +126,10 @@ namespace TorbeRio
                 // out-of-range text; the catch turns that into printed message text.
                 var commNo = Convert.ToInt32(args[0]);
                 var cardType = Convert.ToInt32(args[1]);
-                var cardNo = Convert.ToInt32(args[2]);
+                var cardNo = Convert.ToByte(args[2]);
 
-                // The int is narrowed to a byte without a range check, so a sector number such as
-                // 256 wraps to 0 here instead of failing.
+                // The sector is converted straight to the byte the encoder takes, so a sector number
+                // such as 256 fails the same way instead of wrapping to 0.
                 return ReadCardInfo(commNo, cardType, (byte)cardNo);
             }
             catch (Exception e)
@@ -149,7 +149,7 @@ namespace TorbeRio
 
                 var comNo = Convert.ToInt32(args[0]);
                 var cardType = Convert.ToInt32(args[1]);
-                var cardNo = Convert.ToInt32(args[2]);
+                var cardNo = Convert.ToByte(args[2]);
                 var oldkeyEnd = Convert.ToInt32(args[3]);
                 var backKey = Convert.ToInt32(args[4]);
                 var tsRight = Convert.ToInt32(args[5]);
@@ -188,7 +188,7 @@ namespace TorbeRio
 
                 var commNo = Convert.ToInt32(args[0]);
                 var cardType = Convert.ToInt32(args[1]);
-                var cardNo = Convert.ToInt32(args[2]);
+                var cardNo = Convert.ToByte(args[2]);
 
                 var rt = ClearCardInfo(commNo, cardType, (byte)cardNo);
 
