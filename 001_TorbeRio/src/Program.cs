@@ -79,23 +79,23 @@ namespace TorbeRio
             if (args.Length > 0)
             {
                 var method = args[0];
-                var paramers = new string[args.Length - 1];
+                var parameters = new string[args.Length - 1];
 
-                // Everything after the action name is passed on, so args[1] becomes paramers[0];
-                // for "Read x" the copy length is zero and the array is empty.
-                Array.Copy(args, 1, paramers, 0, args.Length - 1);
+                // Everything after the action name is passed on, so args[1] becomes parameters[0];
+                // for "Read" alone the copy length is zero and the array is empty.
+                Array.Copy(args, 1, parameters, 0, args.Length - 1);
 
-                string rs = "";
+                string result = "";
                 switch (method)
                 {
                     case "Read":
-                        rs = Read(paramers);
+                        result = Read(parameters);
                         break;
                     case "Write":
-                        rs = Write(paramers);
+                        result = Write(parameters);
                         break;
                     case "Clear":
-                        rs = Clear(paramers);
+                        result = Clear(parameters);
                         break;
                     default:
                         // An unknown action exits 1 without printing anything, unlike argument
@@ -103,7 +103,7 @@ namespace TorbeRio
                         return 1;
                 }
 
-                Console.WriteLine(rs);
+                Console.WriteLine(result);
                 return 0;
             }
 
@@ -126,11 +126,11 @@ namespace TorbeRio
                 // out-of-range text; the catch turns that into printed message text.
                 var commNo = Convert.ToInt32(args[0]);
                 var cardType = Convert.ToInt32(args[1]);
-                var cardNo = Convert.ToByte(args[2]);
+                var sector = Convert.ToByte(args[2]);
 
                 // The sector is converted straight to the byte the encoder takes, so a sector number
                 // such as 256 fails the same way instead of wrapping to 0.
-                return ReadCardInfo(commNo, cardType, (byte)cardNo);
+                return ReadCardInfo(commNo, cardType, sector);
             }
             catch (Exception e)
             {
@@ -147,13 +147,13 @@ namespace TorbeRio
                     return "参数数量不合法";
                 }
 
-                var comNo = Convert.ToInt32(args[0]);
+                var commNo = Convert.ToInt32(args[0]);
                 var cardType = Convert.ToInt32(args[1]);
-                var cardNo = Convert.ToByte(args[2]);
-                var oldkeyEnd = Convert.ToInt32(args[3]);
+                var sector = Convert.ToByte(args[2]);
+                var oldKeyEnd = Convert.ToInt32(args[3]);
                 var backKey = Convert.ToInt32(args[4]);
                 var tsRight = Convert.ToInt32(args[5]);
-                var floorCost = Convert.ToInt32(args[6]);
+                var floorCode = Convert.ToInt32(args[6]);
                 var floorLayCode = Convert.ToInt32(args[7]);
                 var roomCode = Convert.ToInt32(args[8]);
                 var roomSubCode = Convert.ToInt32(args[9]);
@@ -164,12 +164,9 @@ namespace TorbeRio
 
                 // The sector from args[2] is passed last, matching the native signature, while the
                 // other arguments keep their command-line order; reordering the variables changes
-                // what the encoder receives.
-                var rt = WriteGuestCard(comNo, cardType, oldkeyEnd, backKey, tsRight, floorCost, floorLayCode, roomCode, roomSubCode, startDate, startTime, endDate, endTime, (byte)cardNo);
-
-                // The native status code is printed as text and the process still exits 0, so
-                // callers must parse the output to tell success from failure.
-                return rt.ToString();
+                // what the encoder receives. The native status code is printed as text and the
+                // process still exits 0, so callers must parse the output to tell success from failure.
+                return WriteGuestCard(commNo, cardType, oldKeyEnd, backKey, tsRight, floorCode, floorLayCode, roomCode, roomSubCode, startDate, startTime, endDate, endTime, sector).ToString();
             }
             catch (Exception e)
             {
@@ -188,11 +185,9 @@ namespace TorbeRio
 
                 var commNo = Convert.ToInt32(args[0]);
                 var cardType = Convert.ToInt32(args[1]);
-                var cardNo = Convert.ToByte(args[2]);
+                var sector = Convert.ToByte(args[2]);
 
-                var rt = ClearCardInfo(commNo, cardType, (byte)cardNo);
-
-                return rt.ToString();
+                return ClearCardInfo(commNo, cardType, sector).ToString();
             }
             catch (Exception e)
             {
