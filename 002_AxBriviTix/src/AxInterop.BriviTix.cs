@@ -47,43 +47,43 @@ namespace AxBriviTix {
         /// own.
         /// </summary>
         public event _DTorneVioEvents_KeyDownEventHandler KeyDownEvent {
-            add { AttachHandler(ref n, value); }
-            remove { DetachHandler(ref n, value); }
+            add { AttachHandler(ref keyDownEvent, value); }
+            remove { DetachHandler(ref keyDownEvent, value); }
         }
         
         public event _DTorneVioEvents_SelectRegionEventHandler SelectRegion {
-            add { AttachHandler(ref o, value); }
-            remove { DetachHandler(ref o, value); }
+            add { AttachHandler(ref selectRegion, value); }
+            remove { DetachHandler(ref selectRegion, value); }
         }
         
         public event _DTorneVioEvents_CellContentChangedEventHandler CellContentChanged {
-            add { AttachHandler(ref p, value); }
-            remove { DetachHandler(ref p, value); }
+            add { AttachHandler(ref cellContentChanged, value); }
+            remove { DetachHandler(ref cellContentChanged, value); }
         }
         
         public event _DTorneVioEvents_MouseDClickEventHandler MouseDClick {
-            add { AttachHandler(ref q, value); }
-            remove { DetachHandler(ref q, value); }
+            add { AttachHandler(ref mouseDClick, value); }
+            remove { DetachHandler(ref mouseDClick, value); }
         }
         
         public event _DTorneVioEvents_MouseLClickEventHandler MouseLClick {
-            add { AttachHandler(ref r, value); }
-            remove { DetachHandler(ref r, value); }
+            add { AttachHandler(ref mouseLClick, value); }
+            remove { DetachHandler(ref mouseLClick, value); }
         }
         
         public event _DTorneVioEvents_MouseRClickEventHandler MouseRClick {
-            add { AttachHandler(ref s, value); }
-            remove { DetachHandler(ref s, value); }
+            add { AttachHandler(ref mouseRClick, value); }
+            remove { DetachHandler(ref mouseRClick, value); }
         }
         
         public event _DTorneVioEvents_CalcFunctionEventHandler CalcFunction {
-            add { AttachHandler(ref t, value); }
-            remove { DetachHandler(ref t, value); }
+            add { AttachHandler(ref calcFunction, value); }
+            remove { DetachHandler(ref calcFunction, value); }
         }
         
         public event _DTorneVioEvents_CalculateStartEventHandler CalculateStart {
-            add { AttachHandler(ref u, value); }
-            remove { DetachHandler(ref u, value); }
+            add { AttachHandler(ref calculateStart, value); }
+            remove { DetachHandler(ref calculateStart, value); }
         }
         
         /// <summary>
@@ -91,48 +91,48 @@ namespace AxBriviTix {
         /// the _DTorneVioEvents_ delegate types.
         /// </summary>
         public event System.EventHandler CalculateEnd {
-            add { AttachHandler(ref v, value); }
-            remove { DetachHandler(ref v, value); }
+            add { AttachHandler(ref calculateEnd, value); }
+            remove { DetachHandler(ref calculateEnd, value); }
         }
         
         public event _DTorneVioEvents_ComboSelChangedEventHandler ComboSelChanged {
-            add { AttachHandler(ref w, value); }
-            remove { DetachHandler(ref w, value); }
+            add { AttachHandler(ref comboSelChanged, value); }
+            remove { DetachHandler(ref comboSelChanged, value); }
         }
         
         public event _DTorneVioEvents_ComboSelEndEventHandler ComboSelEnd {
-            add { AttachHandler(ref z, value); }
-            remove { DetachHandler(ref z, value); }
+            add { AttachHandler(ref comboSelEnd, value); }
+            remove { DetachHandler(ref comboSelEnd, value); }
         }
         
         public event _DTorneVioEvents_PrintPreviewPageStartEventHandler PrintPreviewPageStart {
-            add { AttachHandler(ref aa, value); }
-            remove { DetachHandler(ref aa, value); }
+            add { AttachHandler(ref printPreviewPageStart, value); }
+            remove { DetachHandler(ref printPreviewPageStart, value); }
         }
         
         public event _DTorneVioEvents_PrintPreviewPageEndEventHandler PrintPreviewPageEnd {
-            add { AttachHandler(ref ab, value); }
-            remove { DetachHandler(ref ab, value); }
+            add { AttachHandler(ref printPreviewPageEnd, value); }
+            remove { DetachHandler(ref printPreviewPageEnd, value); }
         }
         
         public event System.EventHandler BeforeNewFile {
-            add { AttachHandler(ref ac, value); }
-            remove { DetachHandler(ref ac, value); }
+            add { AttachHandler(ref beforeNewFile, value); }
+            remove { DetachHandler(ref beforeNewFile, value); }
         }
         
         public event System.EventHandler AfterNewFile {
-            add { AttachHandler(ref ad, value); }
-            remove { DetachHandler(ref ad, value); }
+            add { AttachHandler(ref afterNewFile, value); }
+            remove { DetachHandler(ref afterNewFile, value); }
         }
         
         public event System.EventHandler BeforeOpenFile {
-            add { AttachHandler(ref ae, value); }
-            remove { DetachHandler(ref ae, value); }
+            add { AttachHandler(ref beforeOpenFile, value); }
+            remove { DetachHandler(ref beforeOpenFile, value); }
         }
         
         public event System.EventHandler AfterOpenFile {
-            add { AttachHandler(ref af, value); }
-            remove { DetachHandler(ref af, value); }
+            add { AttachHandler(ref afterOpenFile, value); }
+            remove { DetachHandler(ref afterOpenFile, value); }
         }
         
         /// <summary>
@@ -140,68 +140,68 @@ namespace AxBriviTix {
         /// binds to it.
         /// </summary>
         public event System.EventHandler CheckBoxCliceked {
-            add { AttachHandler(ref ag, value); }
-            remove { DetachHandler(ref ag, value); }
+            add { AttachHandler(ref checkBoxCliceked, value); }
+            remove { DetachHandler(ref checkBoxCliceked, value); }
         }
         
         public event System.EventHandler DoHScroll {
-            add { AttachHandler(ref ah, value); }
-            remove { DetachHandler(ref ah, value); }
+            add { AttachHandler(ref doHScroll, value); }
+            remove { DetachHandler(ref doHScroll, value); }
         }
         
         public event System.EventHandler DoVScroll {
-            add { AttachHandler(ref ai, value); }
-            remove { DetachHandler(ref ai, value); }
+            add { AttachHandler(ref doVScroll, value); }
+            remove { DetachHandler(ref doVScroll, value); }
         }
         
         public event _DTorneVioEvents_ChangeRowHeightEventHandler ChangeRowHeight {
-            add { AttachHandler(ref aj, value); }
-            remove { DetachHandler(ref aj, value); }
+            add { AttachHandler(ref changeRowHeight, value); }
+            remove { DetachHandler(ref changeRowHeight, value); }
         }
         
         public event _DTorneVioEvents_ChangeColWidthEventHandler ChangeColWidth {
-            add { AttachHandler(ref ak, value); }
-            remove { DetachHandler(ref ak, value); }
+            add { AttachHandler(ref changeColWidth, value); }
+            remove { DetachHandler(ref changeColWidth, value); }
         }
         
         public event System.EventHandler BeforePrintPreview {
-            add { AttachHandler(ref al, value); }
-            remove { DetachHandler(ref al, value); }
+            add { AttachHandler(ref beforePrintPreview, value); }
+            remove { DetachHandler(ref beforePrintPreview, value); }
         }
         
         public event System.EventHandler AfterPrintPreview {
-            add { AttachHandler(ref am, value); }
-            remove { DetachHandler(ref am, value); }
+            add { AttachHandler(ref afterPrintPreview, value); }
+            remove { DetachHandler(ref afterPrintPreview, value); }
         }
         
         public event System.EventHandler BeforePrint {
-            add { AttachHandler(ref an, value); }
-            remove { DetachHandler(ref an, value); }
+            add { AttachHandler(ref beforePrint, value); }
+            remove { DetachHandler(ref beforePrint, value); }
         }
         
         public event System.EventHandler AfterPrint {
-            add { AttachHandler(ref ao, value); }
-            remove { DetachHandler(ref ao, value); }
+            add { AttachHandler(ref afterPrint, value); }
+            remove { DetachHandler(ref afterPrint, value); }
         }
         
         public event System.EventHandler PrintPreviewCustomButton {
-            add { AttachHandler(ref ap, value); }
-            remove { DetachHandler(ref ap, value); }
+            add { AttachHandler(ref printPreviewCustomButton, value); }
+            remove { DetachHandler(ref printPreviewCustomButton, value); }
         }
         
         public event _DTorneVioEvents_PopupMenuClickedEventHandler PopupMenuClicked {
-            add { AttachHandler(ref aq, value); }
-            remove { DetachHandler(ref aq, value); }
+            add { AttachHandler(ref popupMenuClicked, value); }
+            remove { DetachHandler(ref popupMenuClicked, value); }
         }
         
         public event _DTorneVioEvents_CellEditEndEventHandler CellEditEnd {
-            add { AttachHandler(ref ar, value); }
-            remove { DetachHandler(ref ar, value); }
+            add { AttachHandler(ref cellEditEnd, value); }
+            remove { DetachHandler(ref cellEditEnd, value); }
         }
         
         public event _DTorneVioEvents_CellEditStartEventHandler CellEditStart {
-            add { AttachHandler(ref at, value); }
-            remove { DetachHandler(ref at, value); }
+            add { AttachHandler(ref cellEditStart, value); }
+            remove { DetachHandler(ref cellEditStart, value); }
         }
     }
 }

@@ -9,105 +9,105 @@ namespace AxBriviTix {
         
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
-        private _DTorneVioEvents_ShowCellChangedEventHandler b;
+        private _DTorneVioEvents_ShowCellChangedEventHandler showCellChanged;
         
-        private System.EventHandler c;
+        private System.EventHandler cellProtected;
         
-        private System.EventHandler d;
+        private System.EventHandler formProtected;
         
-        private _DTorneVioEvents_EditCellChangedEventHandler e;
+        private _DTorneVioEvents_EditCellChangedEventHandler editCellChanged;
         
-        private _DTorneVioEvents_ClearCellEventHandler f;
+        private _DTorneVioEvents_ClearCellEventHandler clearCellEvent;
         
-        private _DTorneVioEvents_RegionHaveChangedEventHandler g;
+        private _DTorneVioEvents_RegionHaveChangedEventHandler regionHaveChanged;
         
-        private _DTorneVioEvents_BeforeDeleteCellEventHandler h;
+        private _DTorneVioEvents_BeforeDeleteCellEventHandler beforeDeleteCell;
         
-        private _DTorneVioEvents_AfterDeleteCellEventHandler i;
+        private _DTorneVioEvents_AfterDeleteCellEventHandler afterDeleteCell;
         
-        private _DTorneVioEvents_BeforeInsertCellEventHandler j;
+        private _DTorneVioEvents_BeforeInsertCellEventHandler beforeInsertCell;
         
-        private _DTorneVioEvents_AfterInsertCellEventHandler k;
+        private _DTorneVioEvents_AfterInsertCellEventHandler afterInsertCell;
         
-        private _DTorneVioEvents_PrintPageStartEventHandler l;
+        private _DTorneVioEvents_PrintPageStartEventHandler printPageStart;
         
-        private _DTorneVioEvents_PrintPageEndEventHandler m;
+        private _DTorneVioEvents_PrintPageEndEventHandler printPageEnd;
         
-        private _DTorneVioEvents_KeyDownEventHandler n;
+        private _DTorneVioEvents_KeyDownEventHandler keyDownEvent;
         
-        private _DTorneVioEvents_SelectRegionEventHandler o;
+        private _DTorneVioEvents_SelectRegionEventHandler selectRegion;
         
-        private _DTorneVioEvents_CellContentChangedEventHandler p;
+        private _DTorneVioEvents_CellContentChangedEventHandler cellContentChanged;
         
-        private _DTorneVioEvents_MouseDClickEventHandler q;
+        private _DTorneVioEvents_MouseDClickEventHandler mouseDClick;
         
-        private _DTorneVioEvents_MouseLClickEventHandler r;
+        private _DTorneVioEvents_MouseLClickEventHandler mouseLClick;
         
-        private _DTorneVioEvents_MouseRClickEventHandler s;
+        private _DTorneVioEvents_MouseRClickEventHandler mouseRClick;
         
-        private _DTorneVioEvents_CalcFunctionEventHandler t;
+        private _DTorneVioEvents_CalcFunctionEventHandler calcFunction;
         
-        private _DTorneVioEvents_CalculateStartEventHandler u;
+        private _DTorneVioEvents_CalculateStartEventHandler calculateStart;
         
-        private System.EventHandler v;
+        private System.EventHandler calculateEnd;
         
-        private _DTorneVioEvents_ComboSelChangedEventHandler w;
+        private _DTorneVioEvents_ComboSelChangedEventHandler comboSelChanged;
         
-        private _DTorneVioEvents_ComboSelEndEventHandler z;
+        private _DTorneVioEvents_ComboSelEndEventHandler comboSelEnd;
         
-        private _DTorneVioEvents_PrintPreviewPageStartEventHandler aa;
+        private _DTorneVioEvents_PrintPreviewPageStartEventHandler printPreviewPageStart;
         
-        private _DTorneVioEvents_PrintPreviewPageEndEventHandler ab;
+        private _DTorneVioEvents_PrintPreviewPageEndEventHandler printPreviewPageEnd;
         
-        private System.EventHandler ac;
+        private System.EventHandler beforeNewFile;
         
-        private System.EventHandler ad;
+        private System.EventHandler afterNewFile;
         
-        private System.EventHandler ae;
+        private System.EventHandler beforeOpenFile;
         
-        private System.EventHandler af;
+        private System.EventHandler afterOpenFile;
         
-        private System.EventHandler ag;
+        private System.EventHandler checkBoxCliceked;
         
-        private System.EventHandler ah;
+        private System.EventHandler doHScroll;
         
-        private System.EventHandler ai;
+        private System.EventHandler doVScroll;
         
-        private _DTorneVioEvents_ChangeRowHeightEventHandler aj;
+        private _DTorneVioEvents_ChangeRowHeightEventHandler changeRowHeight;
         
-        private _DTorneVioEvents_ChangeColWidthEventHandler ak;
+        private _DTorneVioEvents_ChangeColWidthEventHandler changeColWidth;
         
-        private System.EventHandler al;
+        private System.EventHandler beforePrintPreview;
         
-        private System.EventHandler am;
+        private System.EventHandler afterPrintPreview;
         
-        private System.EventHandler an;
+        private System.EventHandler beforePrint;
         
-        private System.EventHandler ao;
+        private System.EventHandler afterPrint;
         
-        private System.EventHandler ap;
+        private System.EventHandler printPreviewCustomButton;
         
-        private _DTorneVioEvents_PopupMenuClickedEventHandler aq;
+        private _DTorneVioEvents_PopupMenuClickedEventHandler popupMenuClicked;
         
-        private _DTorneVioEvents_CellEditEndEventHandler ar;
+        private _DTorneVioEvents_CellEditEndEventHandler cellEditEnd;
         
-        private _DTorneVioEvents_CellEditStartEventHandler at;
+        private _DTorneVioEvents_CellEditStartEventHandler cellEditStart;
         
-        private _DTorneVioEvents_CellURLClickedEventHandler au;
+        private _DTorneVioEvents_CellURLClickedEventHandler cellURLClicked;
         
-        private _DTorneVioEvents_BeforeCellEditEndEventHandler av;
+        private _DTorneVioEvents_BeforeCellEditEndEventHandler beforeCellEditEnd;
         
-        private System.EventHandler aw;
+        private System.EventHandler beforeCalculateStart;
         
-        private _DTorneVioEvents_EnterCellEventHandler ax;
+        private _DTorneVioEvents_EnterCellEventHandler enterCell;
         
-        private System.EventHandler ay;
+        private System.EventHandler afterCalculate;
         
-        private _DTorneVioEvents_OnTimerEventHandler az;
+        private _DTorneVioEvents_OnTimerEventHandler onTimer;
         
-        private System.EventHandler ba;
+        private System.EventHandler fireCalcuateAfterReplaceParameter;
         
-        private _DTorneVioEvents_CellButtonClickedEventHandler bb;
+        private _DTorneVioEvents_CellButtonClickedEventHandler cellButtonClicked;
         
         /// <summary>
         /// The installed control's class id is in none of these files; this one stands in for it.
@@ -117,63 +117,63 @@ namespace AxBriviTix {
         }
         
         public event _DTorneVioEvents_ShowCellChangedEventHandler ShowCellChanged {
-            add { AttachHandler(ref b, value); }
-            remove { DetachHandler(ref b, value); }
+            add { AttachHandler(ref showCellChanged, value); }
+            remove { DetachHandler(ref showCellChanged, value); }
         }
         
         public event System.EventHandler CellProtected {
-            add { AttachHandler(ref c, value); }
-            remove { DetachHandler(ref c, value); }
+            add { AttachHandler(ref cellProtected, value); }
+            remove { DetachHandler(ref cellProtected, value); }
         }
         
         public event System.EventHandler FormProtected {
-            add { AttachHandler(ref d, value); }
-            remove { DetachHandler(ref d, value); }
+            add { AttachHandler(ref formProtected, value); }
+            remove { DetachHandler(ref formProtected, value); }
         }
         
         public event _DTorneVioEvents_EditCellChangedEventHandler EditCellChanged {
-            add { AttachHandler(ref e, value); }
-            remove { DetachHandler(ref e, value); }
+            add { AttachHandler(ref editCellChanged, value); }
+            remove { DetachHandler(ref editCellChanged, value); }
         }
         
         public event _DTorneVioEvents_ClearCellEventHandler ClearCellEvent {
-            add { AttachHandler(ref f, value); }
-            remove { DetachHandler(ref f, value); }
+            add { AttachHandler(ref clearCellEvent, value); }
+            remove { DetachHandler(ref clearCellEvent, value); }
         }
         
         public event _DTorneVioEvents_RegionHaveChangedEventHandler RegionHaveChanged {
-            add { AttachHandler(ref g, value); }
-            remove { DetachHandler(ref g, value); }
+            add { AttachHandler(ref regionHaveChanged, value); }
+            remove { DetachHandler(ref regionHaveChanged, value); }
         }
         
         public event _DTorneVioEvents_BeforeDeleteCellEventHandler BeforeDeleteCell {
-            add { AttachHandler(ref h, value); }
-            remove { DetachHandler(ref h, value); }
+            add { AttachHandler(ref beforeDeleteCell, value); }
+            remove { DetachHandler(ref beforeDeleteCell, value); }
         }
         
         public event _DTorneVioEvents_AfterDeleteCellEventHandler AfterDeleteCell {
-            add { AttachHandler(ref i, value); }
-            remove { DetachHandler(ref i, value); }
+            add { AttachHandler(ref afterDeleteCell, value); }
+            remove { DetachHandler(ref afterDeleteCell, value); }
         }
         
         public event _DTorneVioEvents_BeforeInsertCellEventHandler BeforeInsertCell {
-            add { AttachHandler(ref j, value); }
-            remove { DetachHandler(ref j, value); }
+            add { AttachHandler(ref beforeInsertCell, value); }
+            remove { DetachHandler(ref beforeInsertCell, value); }
         }
         
         public event _DTorneVioEvents_AfterInsertCellEventHandler AfterInsertCell {
-            add { AttachHandler(ref k, value); }
-            remove { DetachHandler(ref k, value); }
+            add { AttachHandler(ref afterInsertCell, value); }
+            remove { DetachHandler(ref afterInsertCell, value); }
         }
         
         public event _DTorneVioEvents_PrintPageStartEventHandler PrintPageStart {
-            add { AttachHandler(ref l, value); }
-            remove { DetachHandler(ref l, value); }
+            add { AttachHandler(ref printPageStart, value); }
+            remove { DetachHandler(ref printPageStart, value); }
         }
         
         public event _DTorneVioEvents_PrintPageEndEventHandler PrintPageEnd {
-            add { AttachHandler(ref m, value); }
-            remove { DetachHandler(ref m, value); }
+            add { AttachHandler(ref printPageEnd, value); }
+            remove { DetachHandler(ref printPageEnd, value); }
         }
         
         protected override void CreateSink() {
@@ -202,302 +202,302 @@ namespace AxBriviTix {
         }
         
         internal void RaiseOnShowCellChanged(object sender, _DTorneVioEvents_ShowCellChangedEvent e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.showCellChanged != null)) {
+                this.showCellChanged(sender, e);
             }
         }
         
         internal void RaiseOnCellProtected(object sender, System.EventArgs e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.cellProtected != null)) {
+                this.cellProtected(sender, e);
             }
         }
         
         internal void RaiseOnFormProtected(object sender, System.EventArgs e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.formProtected != null)) {
+                this.formProtected(sender, e);
             }
         }
         
         internal void RaiseOnEditCellChanged(object sender, _DTorneVioEvents_EditCellChangedEvent e) {
-            if ((this.e != null)) {
-                this.e(sender, e);
+            if ((this.editCellChanged != null)) {
+                this.editCellChanged(sender, e);
             }
         }
         
         internal void RaiseOnClearCellEvent(object sender, _DTorneVioEvents_ClearCellEvent e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.clearCellEvent != null)) {
+                this.clearCellEvent(sender, e);
             }
         }
         
         internal void RaiseOnRegionHaveChanged(object sender, _DTorneVioEvents_RegionHaveChangedEvent e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.regionHaveChanged != null)) {
+                this.regionHaveChanged(sender, e);
             }
         }
         
         internal void RaiseOnBeforeDeleteCell(object sender, _DTorneVioEvents_BeforeDeleteCellEvent e) {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.beforeDeleteCell != null)) {
+                this.beforeDeleteCell(sender, e);
             }
         }
         
         internal void RaiseOnAfterDeleteCell(object sender, _DTorneVioEvents_AfterDeleteCellEvent e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.afterDeleteCell != null)) {
+                this.afterDeleteCell(sender, e);
             }
         }
         
         internal void RaiseOnBeforeInsertCell(object sender, _DTorneVioEvents_BeforeInsertCellEvent e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.beforeInsertCell != null)) {
+                this.beforeInsertCell(sender, e);
             }
         }
         
         internal void RaiseOnAfterInsertCell(object sender, _DTorneVioEvents_AfterInsertCellEvent e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.afterInsertCell != null)) {
+                this.afterInsertCell(sender, e);
             }
         }
         
         internal void RaiseOnPrintPageStart(object sender, _DTorneVioEvents_PrintPageStartEvent e) {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.printPageStart != null)) {
+                this.printPageStart(sender, e);
             }
         }
         
         internal void RaiseOnPrintPageEnd(object sender, _DTorneVioEvents_PrintPageEndEvent e) {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.printPageEnd != null)) {
+                this.printPageEnd(sender, e);
             }
         }
         
         internal void RaiseOnKeyDownEvent(object sender, _DTorneVioEvents_KeyDownEvent e) {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.keyDownEvent != null)) {
+                this.keyDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnSelectRegion(object sender, _DTorneVioEvents_SelectRegionEvent e) {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.selectRegion != null)) {
+                this.selectRegion(sender, e);
             }
         }
         
         internal void RaiseOnCellContentChanged(object sender, _DTorneVioEvents_CellContentChangedEvent e) {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.cellContentChanged != null)) {
+                this.cellContentChanged(sender, e);
             }
         }
         
         internal void RaiseOnMouseDClick(object sender, _DTorneVioEvents_MouseDClickEvent e) {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.mouseDClick != null)) {
+                this.mouseDClick(sender, e);
             }
         }
         
         internal void RaiseOnMouseLClick(object sender, _DTorneVioEvents_MouseLClickEvent e) {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.mouseLClick != null)) {
+                this.mouseLClick(sender, e);
             }
         }
         
         internal void RaiseOnMouseRClick(object sender, _DTorneVioEvents_MouseRClickEvent e) {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.mouseRClick != null)) {
+                this.mouseRClick(sender, e);
             }
         }
         
         internal void RaiseOnCalcFunction(object sender, _DTorneVioEvents_CalcFunctionEvent e) {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.calcFunction != null)) {
+                this.calcFunction(sender, e);
             }
         }
         
         internal void RaiseOnCalculateStart(object sender, _DTorneVioEvents_CalculateStartEvent e) {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.calculateStart != null)) {
+                this.calculateStart(sender, e);
             }
         }
         
         internal void RaiseOnCalculateEnd(object sender, System.EventArgs e) {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.calculateEnd != null)) {
+                this.calculateEnd(sender, e);
             }
         }
         
         internal void RaiseOnComboSelChanged(object sender, _DTorneVioEvents_ComboSelChangedEvent e) {
-            if ((this.w != null)) {
-                this.w(sender, e);
+            if ((this.comboSelChanged != null)) {
+                this.comboSelChanged(sender, e);
             }
         }
         
         internal void RaiseOnComboSelEnd(object sender, _DTorneVioEvents_ComboSelEndEvent e) {
-            if ((this.z != null)) {
-                this.z(sender, e);
+            if ((this.comboSelEnd != null)) {
+                this.comboSelEnd(sender, e);
             }
         }
         
         internal void RaiseOnPrintPreviewPageStart(object sender, _DTorneVioEvents_PrintPreviewPageStartEvent e) {
-            if ((this.aa != null)) {
-                this.aa(sender, e);
+            if ((this.printPreviewPageStart != null)) {
+                this.printPreviewPageStart(sender, e);
             }
         }
         
         internal void RaiseOnPrintPreviewPageEnd(object sender, _DTorneVioEvents_PrintPreviewPageEndEvent e) {
-            if ((this.ab != null)) {
-                this.ab(sender, e);
+            if ((this.printPreviewPageEnd != null)) {
+                this.printPreviewPageEnd(sender, e);
             }
         }
         
         internal void RaiseOnBeforeNewFile(object sender, System.EventArgs e) {
-            if ((this.ac != null)) {
-                this.ac(sender, e);
+            if ((this.beforeNewFile != null)) {
+                this.beforeNewFile(sender, e);
             }
         }
         
         internal void RaiseOnAfterNewFile(object sender, System.EventArgs e) {
-            if ((this.ad != null)) {
-                this.ad(sender, e);
+            if ((this.afterNewFile != null)) {
+                this.afterNewFile(sender, e);
             }
         }
         
         internal void RaiseOnBeforeOpenFile(object sender, System.EventArgs e) {
-            if ((this.ae != null)) {
-                this.ae(sender, e);
+            if ((this.beforeOpenFile != null)) {
+                this.beforeOpenFile(sender, e);
             }
         }
         
         internal void RaiseOnAfterOpenFile(object sender, System.EventArgs e) {
-            if ((this.af != null)) {
-                this.af(sender, e);
+            if ((this.afterOpenFile != null)) {
+                this.afterOpenFile(sender, e);
             }
         }
         
         internal void RaiseOnCheckBoxCliceked(object sender, System.EventArgs e) {
-            if ((this.ag != null)) {
-                this.ag(sender, e);
+            if ((this.checkBoxCliceked != null)) {
+                this.checkBoxCliceked(sender, e);
             }
         }
         
         internal void RaiseOnDoHScroll(object sender, System.EventArgs e) {
-            if ((this.ah != null)) {
-                this.ah(sender, e);
+            if ((this.doHScroll != null)) {
+                this.doHScroll(sender, e);
             }
         }
         
         internal void RaiseOnDoVScroll(object sender, System.EventArgs e) {
-            if ((this.ai != null)) {
-                this.ai(sender, e);
+            if ((this.doVScroll != null)) {
+                this.doVScroll(sender, e);
             }
         }
         
         internal void RaiseOnChangeRowHeight(object sender, _DTorneVioEvents_ChangeRowHeightEvent e) {
-            if ((this.aj != null)) {
-                this.aj(sender, e);
+            if ((this.changeRowHeight != null)) {
+                this.changeRowHeight(sender, e);
             }
         }
         
         internal void RaiseOnChangeColWidth(object sender, _DTorneVioEvents_ChangeColWidthEvent e) {
-            if ((this.ak != null)) {
-                this.ak(sender, e);
+            if ((this.changeColWidth != null)) {
+                this.changeColWidth(sender, e);
             }
         }
         
         internal void RaiseOnBeforePrintPreview(object sender, System.EventArgs e) {
-            if ((this.al != null)) {
-                this.al(sender, e);
+            if ((this.beforePrintPreview != null)) {
+                this.beforePrintPreview(sender, e);
             }
         }
         
         internal void RaiseOnAfterPrintPreview(object sender, System.EventArgs e) {
-            if ((this.am != null)) {
-                this.am(sender, e);
+            if ((this.afterPrintPreview != null)) {
+                this.afterPrintPreview(sender, e);
             }
         }
         
         internal void RaiseOnBeforePrint(object sender, System.EventArgs e) {
-            if ((this.an != null)) {
-                this.an(sender, e);
+            if ((this.beforePrint != null)) {
+                this.beforePrint(sender, e);
             }
         }
         
         internal void RaiseOnAfterPrint(object sender, System.EventArgs e) {
-            if ((this.ao != null)) {
-                this.ao(sender, e);
+            if ((this.afterPrint != null)) {
+                this.afterPrint(sender, e);
             }
         }
         
         internal void RaiseOnPrintPreviewCustomButton(object sender, System.EventArgs e) {
-            if ((this.ap != null)) {
-                this.ap(sender, e);
+            if ((this.printPreviewCustomButton != null)) {
+                this.printPreviewCustomButton(sender, e);
             }
         }
         
         internal void RaiseOnPopupMenuClicked(object sender, _DTorneVioEvents_PopupMenuClickedEvent e) {
-            if ((this.aq != null)) {
-                this.aq(sender, e);
+            if ((this.popupMenuClicked != null)) {
+                this.popupMenuClicked(sender, e);
             }
         }
         
         internal void RaiseOnCellEditEnd(object sender, _DTorneVioEvents_CellEditEndEvent e) {
-            if ((this.ar != null)) {
-                this.ar(sender, e);
+            if ((this.cellEditEnd != null)) {
+                this.cellEditEnd(sender, e);
             }
         }
         
         internal void RaiseOnCellEditStart(object sender, _DTorneVioEvents_CellEditStartEvent e) {
-            if ((this.at != null)) {
-                this.at(sender, e);
+            if ((this.cellEditStart != null)) {
+                this.cellEditStart(sender, e);
             }
         }
         
         internal void RaiseOnCellURLClicked(object sender, _DTorneVioEvents_CellURLClickedEvent e) {
-            if ((this.au != null)) {
-                this.au(sender, e);
+            if ((this.cellURLClicked != null)) {
+                this.cellURLClicked(sender, e);
             }
         }
         
         internal void RaiseOnBeforeCellEditEnd(object sender, _DTorneVioEvents_BeforeCellEditEndEvent e) {
-            if ((this.av != null)) {
-                this.av(sender, e);
+            if ((this.beforeCellEditEnd != null)) {
+                this.beforeCellEditEnd(sender, e);
             }
         }
         
         internal void RaiseOnBeforeCalculateStart(object sender, System.EventArgs e) {
-            if ((this.aw != null)) {
-                this.aw(sender, e);
+            if ((this.beforeCalculateStart != null)) {
+                this.beforeCalculateStart(sender, e);
             }
         }
         
         internal void RaiseOnEnterCell(object sender, _DTorneVioEvents_EnterCellEvent e) {
-            if ((this.ax != null)) {
-                this.ax(sender, e);
+            if ((this.enterCell != null)) {
+                this.enterCell(sender, e);
             }
         }
         
         internal void RaiseOnAfterCalculate(object sender, System.EventArgs e) {
-            if ((this.ay != null)) {
-                this.ay(sender, e);
+            if ((this.afterCalculate != null)) {
+                this.afterCalculate(sender, e);
             }
         }
         
         internal void RaiseOnOnTimer(object sender, _DTorneVioEvents_OnTimerEvent e) {
-            if ((this.az != null)) {
-                this.az(sender, e);
+            if ((this.onTimer != null)) {
+                this.onTimer(sender, e);
             }
         }
         
         internal void RaiseOnFireCalcuateAfterReplaceParameter(object sender, System.EventArgs e) {
-            if ((this.ba != null)) {
-                this.ba(sender, e);
+            if ((this.fireCalcuateAfterReplaceParameter != null)) {
+                this.fireCalcuateAfterReplaceParameter(sender, e);
             }
         }
         
         internal void RaiseOnCellButtonClicked(object sender, _DTorneVioEvents_CellButtonClickedEvent e) {
-            if ((this.bb != null)) {
-                this.bb(sender, e);
+            if ((this.cellButtonClicked != null)) {
+                this.cellButtonClicked(sender, e);
             }
         }
     }

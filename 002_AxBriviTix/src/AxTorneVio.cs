@@ -15,66 +15,66 @@ namespace AxBriviTix
 		{
 			add
 			{
-				au += value;
+				cellURLClicked += value;
 			}
 			remove
 			{
-				au -= value;
+				cellURLClicked -= value;
 			}
 		}
 		public event _DTorneVioEvents_BeforeCellEditEndEventHandler BeforeCellEditEnd
 		{
 			add
 			{
-				av += value;
+				beforeCellEditEnd += value;
 			}
 			remove
 			{
-				av -= value;
+				beforeCellEditEnd -= value;
 			}
 		}
 		public event System.EventHandler BeforeCalculateStart
 		{
 			add
 			{
-				aw += value;
+				beforeCalculateStart += value;
 			}
 			remove
 			{
-				aw -= value;
+				beforeCalculateStart -= value;
 			}
 		}
 		public event _DTorneVioEvents_EnterCellEventHandler EnterCell
 		{
 			add
 			{
-				ax += value;
+				enterCell += value;
 			}
 			remove
 			{
-				ax -= value;
+				enterCell -= value;
 			}
 		}
 		public event System.EventHandler AfterCalculate
 		{
 			add
 			{
-				ay += value;
+				afterCalculate += value;
 			}
 			remove
 			{
-				ay -= value;
+				afterCalculate -= value;
 			}
 		}
 		public event _DTorneVioEvents_OnTimerEventHandler OnTimer
 		{
 			add
 			{
-				az += value;
+				onTimer += value;
 			}
 			remove
 			{
-				az -= value;
+				onTimer -= value;
 			}
 		}
 		/// <summary>
@@ -85,22 +85,22 @@ namespace AxBriviTix
 		{
 			add
 			{
-				ba += value;
+				fireCalcuateAfterReplaceParameter += value;
 			}
 			remove
 			{
-				ba -= value;
+				fireCalcuateAfterReplaceParameter -= value;
 			}
 		}
 		public event _DTorneVioEvents_CellButtonClickedEventHandler CellButtonClicked
 		{
 			add
 			{
-				bb += value;
+				cellButtonClicked += value;
 			}
 			remove
 			{
-				bb -= value;
+				cellButtonClicked -= value;
 			}
 		}
 		public virtual bool InsertDBRows(string szDataSourceName, System.Int16 nInsertRows, bool bInsertFirstRow)
