@@ -30,8 +30,7 @@ namespace AxBriviTix
             }
             // The int result comes straight from the component. This wrapper gives no meaning to
             // any particular value.
-            int returnValue = this.ocx.RefreshUserDefineDbStruct(bstrStruct, bUrl);
-            return returnValue;
+            return this.ocx.RefreshUserDefineDbStruct(bstrStruct, bUrl);
         }
         
         /// <summary>
@@ -44,8 +43,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnFieldDefine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnFieldDefine();
-            return returnValue;
+            return this.ocx.OnFieldDefine();
         }
         
         /// <summary>
@@ -61,8 +59,7 @@ namespace AxBriviTix
             }
             // The range is not normalised. If a start bound is greater than its end bound, it
             // reaches the component exactly as given.
-            bool returnValue = this.ocx.SetCellExportExcelFunction(nStartRow, nStartCol, nEndRow, nEndCol, bExport);
-            return returnValue;
+            return this.ocx.SetCellExportExcelFunction(nStartRow, nStartCol, nEndRow, nEndCol, bExport);
         }
         
         public virtual bool OnSetCellExportExcelFunction()
@@ -71,8 +68,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellExportExcelFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellExportExcelFunction();
-            return returnValue;
+            return this.ocx.OnSetCellExportExcelFunction();
         }
         
         /// <summary>
@@ -85,8 +81,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellExportExcelFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellExportExcelFunction(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellExportExcelFunction(nRow, nCol);
         }
         
         public virtual bool OnDataSourceDefine()
@@ -95,8 +90,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnDataSourceDefine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnDataSourceDefine();
-            return returnValue;
+            return this.ocx.OnDataSourceDefine();
         }
         
         /// <summary>
@@ -109,8 +103,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetExcelSheetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetExcelSheetCount(szExcelFileName);
-            return returnValue;
+            return this.ocx.GetExcelSheetCount(szExcelFileName);
         }
         
         /// <summary>
@@ -123,8 +116,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnInputDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnInputDialog(szEditText, szTitle, szTip1, szTip2, nWindowWidth);
-            return returnValue;
+            return this.ocx.OnInputDialog(szEditText, szTitle, szTip1, szTip2, nWindowWidth);
         }
         
         /// <summary>
@@ -137,8 +129,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetInputDialogReturnValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetInputDialogReturnValue();
-            return returnValue;
+            return this.ocx.GetInputDialogReturnValue();
         }
         
         /// <summary>
@@ -150,8 +141,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellNotExportExcel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellNotExportExcel(nStartRow, nStartCol, nEndRow, nEndCol, bNotExport);
-            return returnValue;
+            return this.ocx.SetCellNotExportExcel(nStartRow, nStartCol, nEndRow, nEndCol, bNotExport);
         }
         
         public virtual bool IsCellNotExportExcel(int nRow, int nCol)
@@ -160,8 +150,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellNotExportExcel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellNotExportExcel(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellNotExportExcel(nRow, nCol);
         }
         
         /// <summary>
@@ -196,8 +185,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("AutoSizeRow1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.AutoSizeRow1(nStartCol, nEndCol, bAutoAllSize, bAutoSizeHideRow);
-            return returnValue;
+            return this.ocx.AutoSizeRow1(nStartCol, nEndCol, bAutoAllSize, bAutoSizeHideRow);
         }
         
         /// <summary>
@@ -209,8 +197,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("AutoSizeCol1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.AutoSizeCol1(nStartCol, nEndCol, bAutoAllSize, bAutoSizeHideCol);
-            return returnValue;
+            return this.ocx.AutoSizeCol1(nStartCol, nEndCol, bAutoAllSize, bAutoSizeHideCol);
         }
         
         /// <summary>
@@ -223,8 +210,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellButtonStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellButtonStyle(nRow, nCol, nButtonStyle, nButtonFunction, nImageInsertPosInex);
-            return returnValue;
+            return this.ocx.SetCellButtonStyle(nRow, nCol, nButtonStyle, nButtonFunction, nImageInsertPosInex);
         }
         
         /// <summary>
@@ -237,8 +223,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCustomReportData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCustomReportData(nFlag);
-            return returnValue;
+            return this.ocx.GetCustomReportData(nFlag);
         }
         
         /// <summary>
@@ -260,8 +245,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsRestoreAfterCalculateResetOldCollectionData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsRestoreAfterCalculateResetOldCollectionData();
-            return returnValue;
+            return this.ocx.IsRestoreAfterCalculateResetOldCollectionData();
         }
         
         /// <summary>
@@ -274,8 +258,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellButton(nRow, nCol, nButtonStyle, nButtonFunction, nImageInsertPosIndex, strButtonScript, nButtonScriptType);
-            return returnValue;
+            return this.ocx.SetCellButton(nRow, nCol, nButtonStyle, nButtonFunction, nImageInsertPosIndex, strButtonScript, nButtonScriptType);
         }
         
         public virtual bool OnSetCellButton()
@@ -284,8 +267,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellButton();
-            return returnValue;
+            return this.ocx.OnSetCellButton();
         }
         
         public virtual bool IsCopyActionNotAutoIncreaseRowCols()
@@ -294,8 +276,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCopyActionNotAutoIncreaseRowCols", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCopyActionNotAutoIncreaseRowCols();
-            return returnValue;
+            return this.ocx.IsCopyActionNotAutoIncreaseRowCols();
         }
         
         /// <summary>
@@ -320,8 +301,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnInsertImageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnInsertImageFile(nOffsetRow, nOffsetCol, nImageSizeFlag);
-            return returnValue;
+            return this.ocx.OnInsertImageFile(nOffsetRow, nOffsetCol, nImageSizeFlag);
         }
         
         public virtual bool IsFastCalculate()
@@ -330,8 +310,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsFastCalculate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsFastCalculate();
-            return returnValue;
+            return this.ocx.IsFastCalculate();
         }
         
         /// <summary>
@@ -357,8 +336,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("TranslateMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.TranslateMessage(lMsg);
-            return returnValue;
+            return this.ocx.TranslateMessage(lMsg);
         }
         
         /// <summary>
@@ -371,8 +349,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellFilterCombo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellFilterCombo(nRow, nCol, bBindField, szDataSourceName, szFieldName);
-            return returnValue;
+            return this.ocx.SetCellFilterCombo(nRow, nCol, bBindField, szDataSourceName, szFieldName);
         }
         
         public virtual bool OnSetCellFilterCombo()
@@ -381,8 +358,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellFilterCombo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellFilterCombo();
-            return returnValue;
+            return this.ocx.OnSetCellFilterCombo();
         }
         
         /// <summary>
@@ -407,8 +383,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetDataSourceCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetDataSourceCount();
-            return returnValue;
+            return this.ocx.GetDataSourceCount();
         }
         
         /// <summary>
@@ -421,8 +396,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SaveFileAsXJC", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SaveFileAsXJC(szFileName);
-            return returnValue;
+            return this.ocx.SaveFileAsXJC(szFileName);
         }
         
         public virtual bool OpenXJCFile(string szFileName)
@@ -431,8 +405,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OpenXJCFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenXJCFile(szFileName);
-            return returnValue;
+            return this.ocx.OpenXJCFile(szFileName);
         }
         
         /// <summary>
@@ -470,8 +443,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellFontCharSet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellFontCharSet(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellFontCharSet(nRow, nCol);
         }
         
         public virtual short GetCellDefaultHorzTextAlign()
@@ -480,8 +452,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellDefaultHorzTextAlign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellDefaultHorzTextAlign();
-            return returnValue;
+            return this.ocx.GetCellDefaultHorzTextAlign();
         }
         
         public virtual short GetCellDefaultVertTextAlign()
@@ -490,8 +461,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellDefaultVertTextAlign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellDefaultVertTextAlign();
-            return returnValue;
+            return this.ocx.GetCellDefaultVertTextAlign();
         }
         
         public virtual short GetCellDefaultShowStyle()
@@ -500,8 +470,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellDefaultShowStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellDefaultShowStyle();
-            return returnValue;
+            return this.ocx.GetCellDefaultShowStyle();
         }
         
         public virtual short GetCellDefaultDigitPoint()
@@ -510,8 +479,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellDefaultDigitPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellDefaultDigitPoint();
-            return returnValue;
+            return this.ocx.GetCellDefaultDigitPoint();
         }
         
         public virtual bool IsCellHaveImage(int nRow, int nCol)
@@ -520,8 +488,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellHaveImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellHaveImage(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellHaveImage(nRow, nCol);
         }
         
         /// <summary>
@@ -534,8 +501,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetImageSizeFlag", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetImageSizeFlag(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetImageSizeFlag(nRow, nCol);
         }
         
         /// <summary>
@@ -548,8 +514,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellImageWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellImageWidth(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellImageWidth(nRow, nCol);
         }
         
         public virtual int GetCellImageHeight(int nRow, int nCol)
@@ -558,8 +523,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellImageHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellImageHeight(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellImageHeight(nRow, nCol);
         }
         
         public virtual int GetCellImageScaleWidth(int nRow, int nCol)
@@ -568,8 +532,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellImageScaleWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellImageScaleWidth(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellImageScaleWidth(nRow, nCol);
         }
         
         public virtual int GetCellImageScaleHeight(int nRow, int nCol)
@@ -578,8 +541,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellImageScaleHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellImageScaleHeight(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellImageScaleHeight(nRow, nCol);
         }
         
         public virtual bool SaveCellImageToFile(int nRow, int nCol, string szImageFile)
@@ -588,8 +550,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SaveCellImageToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SaveCellImageToFile(nRow, nCol, szImageFile);
-            return returnValue;
+            return this.ocx.SaveCellImageToFile(nRow, nCol, szImageFile);
         }
         
         /// <summary>
@@ -602,8 +563,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SaveObjectToImageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SaveObjectToImageFile(nObjectIndex, szImageFile);
-            return returnValue;
+            return this.ocx.SaveObjectToImageFile(nObjectIndex, szImageFile);
         }
         
         /// <summary>
@@ -616,8 +576,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectPositionTop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetObjectPositionTop(nObjectIndex);
-            return returnValue;
+            return this.ocx.GetObjectPositionTop(nObjectIndex);
         }
         
         public virtual int GetObjectPositionLeft(short nObjectIndex)
@@ -626,8 +585,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectPositionLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetObjectPositionLeft(nObjectIndex);
-            return returnValue;
+            return this.ocx.GetObjectPositionLeft(nObjectIndex);
         }
         
         public virtual int GetObjectHeight(short nObjectIndex)
@@ -636,8 +594,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetObjectHeight(nObjectIndex);
-            return returnValue;
+            return this.ocx.GetObjectHeight(nObjectIndex);
         }
         
         public virtual int GetObjectWidth(short nObjectIndex)
@@ -646,8 +603,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetObjectWidth(nObjectIndex);
-            return returnValue;
+            return this.ocx.GetObjectWidth(nObjectIndex);
         }
         
         public virtual bool IsUseDefaultPrinter()
@@ -656,8 +612,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsUseDefaultPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsUseDefaultPrinter();
-            return returnValue;
+            return this.ocx.IsUseDefaultPrinter();
         }
         
         /// <summary>
@@ -682,8 +637,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SortMutiCols", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SortMutiCols(nSortByCol1, nSortByCol2, nStartRow, nStartCol, nEndRow, nEndCol, bAscending);
-            return returnValue;
+            return this.ocx.SortMutiCols(nSortByCol1, nSortByCol2, nStartRow, nStartCol, nEndRow, nEndCol, bAscending);
         }
         
         /// <summary>
@@ -696,8 +650,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SortByMutiFields", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SortByMutiFields(nDataSourceIndex, szFieldName1, szFieldName2);
-            return returnValue;
+            return this.ocx.SortByMutiFields(nDataSourceIndex, szFieldName1, szFieldName2);
         }
         
         /// <summary>
@@ -710,8 +663,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetObjectTextFont", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetObjectTextFont(lObjectHandle, szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return returnValue;
+            return this.ocx.SetObjectTextFont(lObjectHandle, szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
         
         /// <summary>
@@ -732,8 +684,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOffsetMaxPrintPageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetOffsetMaxPrintPageNumber();
-            return returnValue;
+            return this.ocx.GetOffsetMaxPrintPageNumber();
         }
         
         /// <summary>
@@ -755,8 +706,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOnePageSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetOnePageSize(szDataSourceName);
-            return returnValue;
+            return this.ocx.GetOnePageSize(szDataSourceName);
         }
         
         /// <summary>
@@ -769,8 +719,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("FetchNextPageData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FetchNextPageData(szDataSourceName);
-            return returnValue;
+            return this.ocx.FetchNextPageData(szDataSourceName);
         }
         
         public virtual bool FetchPrevPageData(string szDataSourceName)
@@ -779,8 +728,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("FetchPrevPageData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FetchPrevPageData(szDataSourceName);
-            return returnValue;
+            return this.ocx.FetchPrevPageData(szDataSourceName);
         }
         
         /// <summary>
@@ -792,8 +740,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("FetchPageData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FetchPageData(szDataSourceName, nPageNum);
-            return returnValue;
+            return this.ocx.FetchPageData(szDataSourceName, nPageNum);
         }
         
         /// <summary>
@@ -805,8 +752,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetRecordCounts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetRecordCounts(szDataSourceName);
-            return returnValue;
+            return this.ocx.GetRecordCounts(szDataSourceName);
         }
         
         public virtual int GetCurrentPage(string szDataSourceName)
@@ -815,8 +761,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCurrentPage(szDataSourceName);
-            return returnValue;
+            return this.ocx.GetCurrentPage(szDataSourceName);
         }
         
         /// <summary>
@@ -829,8 +774,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectCounts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetObjectCounts();
-            return returnValue;
+            return this.ocx.GetObjectCounts();
         }
         
         public virtual bool IsCellHasBrush(int nRow, int nCol)
@@ -839,8 +783,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellHasBrush", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellHasBrush(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellHasBrush(nRow, nCol);
         }
         
         public virtual bool WriteToExcelFile2(string szExcelFileName)
@@ -849,8 +792,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("WriteToExcelFile2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.WriteToExcelFile2(szExcelFileName);
-            return returnValue;
+            return this.ocx.WriteToExcelFile2(szExcelFileName);
         }
         
         /// <summary>
@@ -863,8 +805,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellValueUseEncode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellValueUseEncode(row, col, cellValue, nFlag);
-            return returnValue;
+            return this.ocx.SetCellValueUseEncode(row, col, cellValue, nFlag);
         }
         
         public virtual string GetOneStatScript(string szDataSourceName)
@@ -873,8 +814,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOneStatScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetOneStatScript(szDataSourceName);
-            return returnValue;
+            return this.ocx.GetOneStatScript(szDataSourceName);
         }
         
         /// <summary>
@@ -887,8 +827,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellNULL", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellNULL(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellNULL(nRow, nCol);
         }
         
         public virtual bool CellImageRotateLeft(int nRow, int nCol)
@@ -897,8 +836,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("CellImageRotateLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CellImageRotateLeft(nRow, nCol);
-            return returnValue;
+            return this.ocx.CellImageRotateLeft(nRow, nCol);
         }
         
         public virtual bool CellImageRotateRight(int nRow, int nCol)
@@ -907,8 +845,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("CellImageRotateRight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CellImageRotateRight(nRow, nCol);
-            return returnValue;
+            return this.ocx.CellImageRotateRight(nRow, nCol);
         }
         
         /// <summary>
@@ -921,8 +858,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("CellImageRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CellImageRotate(nRow, nCol, nAngle, nInterpolation, nOverflow, bKeepOriginalSize);
-            return returnValue;
+            return this.ocx.CellImageRotate(nRow, nCol, nAngle, nInterpolation, nOverflow, bKeepOriginalSize);
         }
         
         /// <summary>
@@ -935,8 +871,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ObjectImageRotateLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ObjectImageRotateLeft(nObjectIndex);
-            return returnValue;
+            return this.ocx.ObjectImageRotateLeft(nObjectIndex);
         }
         
         public virtual bool ObjectImageRotateRight(int nObjectIndex)
@@ -945,8 +880,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ObjectImageRotateRight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ObjectImageRotateRight(nObjectIndex);
-            return returnValue;
+            return this.ocx.ObjectImageRotateRight(nObjectIndex);
         }
     }
 }

@@ -21,8 +21,7 @@ namespace AxBriviTix
             }
             // A null or empty paper name is passed through without checks. Whatever the control
             // returns for an unknown name is returned as is.
-            int returnValue = ocx.GetPrintPaperWidth(szPaperName);
-            return returnValue;
+            return ocx.GetPrintPaperWidth(szPaperName);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetPrintPaperHeight", ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetPrintPaperHeight(szPaperName);
-            return returnValue;
+            return ocx.GetPrintPaperHeight(szPaperName);
         }
 
         /// <summary>
@@ -49,8 +47,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsCanUndoOption", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsCanUndoOption();
-            return returnValue;
+            return ocx.IsCanUndoOption();
         }
 
         public virtual void SetCanUndoOption(bool bSet)
@@ -72,8 +69,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetStatScriptItem", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetStatScriptItem(szItem, szValue, nStatType);
-            return returnValue;
+            return ocx.SetStatScriptItem(szItem, szValue, nStatType);
         }
 
         public virtual bool IsClientZoneUseArrowCursor()
@@ -82,8 +78,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsClientZoneUseArrowCursor", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsClientZoneUseArrowCursor();
-            return returnValue;
+            return ocx.IsClientZoneUseArrowCursor();
         }
 
         public virtual void SetClientZoneUseArrowCursor(bool bSet)
@@ -106,8 +101,7 @@ namespace AxBriviTix
                 throw new InvalidActiveXStateException("GetPrintPaperWidth1", ActiveXInvokeKind.MethodInvoke);
             }
             // The index is forwarded without a range check. Bounds are left to the control.
-            int returnValue = ocx.GetPrintPaperWidth1(nPaperSizeIndex);
-            return returnValue;
+            return ocx.GetPrintPaperWidth1(nPaperSizeIndex);
         }
 
         /// <summary>
@@ -120,8 +114,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetPrintPaperHeight1", ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetPrintPaperHeight1(nPaperSizeIndex);
-            return returnValue;
+            return ocx.GetPrintPaperHeight1(nPaperSizeIndex);
         }
 
         /// <summary>
@@ -136,8 +129,7 @@ namespace AxBriviTix
             }
             // nBarCodeType and nLineWidth are shorts. Values above 32767 need a cast at the call
             // site and wrap when cast.
-            bool returnValue = ocx.SetCellBarCodeType(nStartRow, nStartCol, nEndRow, nEndCol, nBarCodeType, nLineWidth, bShowText);
-            return returnValue;
+            return ocx.SetCellBarCodeType(nStartRow, nStartCol, nEndRow, nEndCol, nBarCodeType, nLineWidth, bShowText);
         }
 
         /// <summary>
@@ -149,8 +141,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetCellBarCodeType", ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetCellBarCodeType(nRow, nCol);
-            return returnValue;
+            return ocx.GetCellBarCodeType(nRow, nCol);
         }
 
         /// <summary>
@@ -162,8 +153,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("OnSetCellBarCodeType", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.OnSetCellBarCodeType();
-            return returnValue;
+            return ocx.OnSetCellBarCodeType();
         }
 
         /// <summary>
@@ -176,8 +166,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("RunProgram", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.RunProgram(szCommandLine);
-            return returnValue;
+            return ocx.RunProgram(szCommandLine);
         }
 
         /// <summary>
@@ -190,8 +179,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetSystemTempPath", ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetSystemTempPath();
-            return returnValue;
+            return ocx.GetSystemTempPath();
         }
 
         public virtual bool IsShowNewPrintPreviewToolBar()
@@ -200,8 +188,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsShowNewPrintPreviewToolBar", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsShowNewPrintPreviewToolBar();
-            return returnValue;
+            return ocx.IsShowNewPrintPreviewToolBar();
         }
 
         public virtual void SetShowNewPrintPreviewToolBar(bool bSet)
@@ -223,8 +210,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetMouseRow", ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetMouseRow();
-            return returnValue;
+            return ocx.GetMouseRow();
         }
 
         /// <summary>
@@ -237,8 +223,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetMouseCol", ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetMouseCol();
-            return returnValue;
+            return ocx.GetMouseCol();
         }
 
         public virtual bool IsShowNoCellFields()
@@ -247,8 +232,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsShowNoCellFields", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsShowNoCellFields();
-            return returnValue;
+            return ocx.IsShowNoCellFields();
         }
 
         public virtual void SetShowNoCellFields(bool bSet)
@@ -270,8 +254,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("OnFileExport", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.OnFileExport();
-            return returnValue;
+            return ocx.OnFileExport();
         }
 
         public virtual bool IsShowReportHorzCenter()
@@ -280,8 +263,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsShowReportHorzCenter", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsShowReportHorzCenter();
-            return returnValue;
+            return ocx.IsShowReportHorzCenter();
         }
 
         public virtual void SetShowReportHorzCenter(bool bSet)
@@ -299,8 +281,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsShowReportVertCenter", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsShowReportVertCenter();
-            return returnValue;
+            return ocx.IsShowReportVertCenter();
         }
 
         public virtual void SetShowReportVertCenter(bool bSet)
@@ -318,8 +299,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsDisablePrintPreviewExportButton", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsDisablePrintPreviewExportButton();
-            return returnValue;
+            return ocx.IsDisablePrintPreviewExportButton();
         }
 
         public virtual void SetDisablePrintPreviewExportButton(bool bSet)
@@ -337,8 +317,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsCellEditFinishNotJump", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsCellEditFinishNotJump();
-            return returnValue;
+            return ocx.IsCellEditFinishNotJump();
         }
 
         public virtual void SetCellEditFinishNotJump(bool bSet)
@@ -368,8 +347,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsShowRowHeader", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsShowRowHeader();
-            return returnValue;
+            return ocx.IsShowRowHeader();
         }
 
         public virtual void SetShowRowHeader(bool bShow)
@@ -387,8 +365,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsShowColHeader", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsShowColHeader();
-            return returnValue;
+            return ocx.IsShowColHeader();
         }
 
         public virtual void SetShowColHeader(bool bShow)
@@ -435,8 +412,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("OnFileSaveAsLowVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.OnFileSaveAsLowVersion();
-            return returnValue;
+            return ocx.OnFileSaveAsLowVersion();
         }
 
         /// <summary>
@@ -449,8 +425,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetFileMajorVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetFileMajorVersion();
-            return returnValue;
+            return ocx.GetFileMajorVersion();
         }
 
         public virtual short GetFileMinorVersion()
@@ -459,8 +434,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetFileMinorVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetFileMinorVersion();
-            return returnValue;
+            return ocx.GetFileMinorVersion();
         }
 
         /// <summary>
@@ -486,8 +460,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("DeletePopupMenu", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.DeletePopupMenu(lpszMenuName);
-            return returnValue;
+            return ocx.DeletePopupMenu(lpszMenuName);
         }
 
         /// <summary>
@@ -500,8 +473,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("DeletePopupMenu1", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.DeletePopupMenu1(nIndex);
-            return returnValue;
+            return ocx.DeletePopupMenu1(nIndex);
         }
 
         /// <summary>
@@ -514,8 +486,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetTreeNodeValue", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetTreeNodeValue(nRow, nNodeValue, nChildValue);
-            return returnValue;
+            return ocx.SetTreeNodeValue(nRow, nNodeValue, nChildValue);
         }
 
         public virtual bool SetCellTreeButton(int nRow, int nCol, bool bSet)
@@ -524,8 +495,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetCellTreeButton", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetCellTreeButton(nRow, nCol, bSet);
-            return returnValue;
+            return ocx.SetCellTreeButton(nRow, nCol, bSet);
         }
 
         /// <summary>
@@ -538,8 +508,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetTreeNodeValue", ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetTreeNodeValue(nRow);
-            return returnValue;
+            return ocx.GetTreeNodeValue(nRow);
         }
 
         /// <summary>
@@ -552,8 +521,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetTreeChildNodeValue", ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetTreeChildNodeValue(nRow);
-            return returnValue;
+            return ocx.GetTreeChildNodeValue(nRow);
         }
 
         public virtual bool IsTreeExpand(int nRow)
@@ -562,8 +530,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsTreeExpand", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsTreeExpand(nRow);
-            return returnValue;
+            return ocx.IsTreeExpand(nRow);
         }
 
         /// <summary>
@@ -585,8 +552,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetCellFontListComboBox", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetCellFontListComboBox(nRow, nCol);
-            return returnValue;
+            return ocx.SetCellFontListComboBox(nRow, nCol);
         }
 
         public virtual bool SetCellComboAutoSort(int nRow, int nCol, bool bSort)
@@ -595,8 +561,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetCellComboAutoSort", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetCellComboAutoSort(nRow, nCol, bSort);
-            return returnValue;
+            return ocx.SetCellComboAutoSort(nRow, nCol, bSort);
         }
 
         /// <summary>
@@ -608,8 +573,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetCellDropColorButton", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetCellDropColorButton(nRow, nCol, lColor);
-            return returnValue;
+            return ocx.SetCellDropColorButton(nRow, nCol, lColor);
         }
 
         /// <summary>
@@ -646,8 +610,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetTempValue", ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetTempValue();
-            return returnValue;
+            return ocx.GetTempValue();
         }
 
         /// <summary>
@@ -659,8 +622,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetUseTreeButtonImage2", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetUseTreeButtonImage2(nRow, nCol, bSet);
-            return returnValue;
+            return ocx.SetUseTreeButtonImage2(nRow, nCol, bSet);
         }
 
         /// <summary>
@@ -673,8 +635,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartHorzAxisTextAlignment", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartHorzAxisTextAlignment(lObjectHandle, nTextAlign);
-            return returnValue;
+            return ocx.SetChartHorzAxisTextAlignment(lObjectHandle, nTextAlign);
         }
 
         public virtual bool SetChartObjectType(int lObjectHandle, short nChartType)
@@ -683,8 +644,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectType", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectType(lObjectHandle, nChartType);
-            return returnValue;
+            return ocx.SetChartObjectType(lObjectHandle, nChartType);
         }
 
         public virtual bool SetChartObjectXAxisLabel(int lObjectHandle, string strXAxisLabel)
@@ -693,8 +653,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectXAxisLabel", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectXAxisLabel(lObjectHandle, strXAxisLabel);
-            return returnValue;
+            return ocx.SetChartObjectXAxisLabel(lObjectHandle, strXAxisLabel);
         }
 
         public virtual bool SetChartObjectYAxisLabel(int lObjectHandle, string strYAxisLabel)
@@ -703,8 +662,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectYAxisLabel", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectYAxisLabel(lObjectHandle, strYAxisLabel);
-            return returnValue;
+            return ocx.SetChartObjectYAxisLabel(lObjectHandle, strYAxisLabel);
         }
 
         public virtual bool SetChartObjectTitle(int lObjectHandle, string strChartTitle)
@@ -713,8 +671,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectTitle", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectTitle(lObjectHandle, strChartTitle);
-            return returnValue;
+            return ocx.SetChartObjectTitle(lObjectHandle, strChartTitle);
         }
 
         /// <summary>
@@ -728,8 +685,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectDataArea1", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectDataArea1(lObjectHandle, szDataArea);
-            return returnValue;
+            return ocx.SetChartObjectDataArea1(lObjectHandle, szDataArea);
         }
 
         /// <summary>
@@ -741,8 +697,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectDataArea", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectDataArea(lObjectHandle, nStartRow, nStartCol, nEndRow, nEndCol);
-            return returnValue;
+            return ocx.SetChartObjectDataArea(lObjectHandle, nStartRow, nStartCol, nEndRow, nEndCol);
         }
 
         public virtual bool SetChartObjectXLabelDataArea(int lObjectHandle, string szDataArea)
@@ -751,8 +706,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectXLabelDataArea", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectXLabelDataArea(lObjectHandle, szDataArea);
-            return returnValue;
+            return ocx.SetChartObjectXLabelDataArea(lObjectHandle, szDataArea);
         }
 
         public virtual bool SetChartObjectLegendDataArea(int lObjectHandle, string szDataArea)
@@ -761,8 +715,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectLegendDataArea", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectLegendDataArea(lObjectHandle, szDataArea);
-            return returnValue;
+            return ocx.SetChartObjectLegendDataArea(lObjectHandle, szDataArea);
         }
 
         public virtual bool SetChartObjectSeriesDirection(int lObjectHandle, short nSeriesDirection)
@@ -771,8 +724,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetChartObjectSeriesDirection", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetChartObjectSeriesDirection(lObjectHandle, nSeriesDirection);
-            return returnValue;
+            return ocx.SetChartObjectSeriesDirection(lObjectHandle, nSeriesDirection);
         }
 
         /// <summary>
@@ -785,8 +737,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetChartObjectHandle", ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetChartObjectHandle(nIndex);
-            return returnValue;
+            return ocx.GetChartObjectHandle(nIndex);
         }
 
         /// <summary>
@@ -799,8 +750,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetObjectHandle", ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ocx.GetObjectHandle(nIndex);
-            return returnValue;
+            return ocx.GetObjectHandle(nIndex);
         }
 
         /// <summary>
@@ -812,8 +762,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("GetFileType", ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = ocx.GetFileType(lpszPathName);
-            return returnValue;
+            return ocx.GetFileType(lpszPathName);
         }
 
         /// <summary>
@@ -837,8 +786,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetObjectProtect", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetObjectProtect(lObjectHandle, bProtect);
-            return returnValue;
+            return ocx.SetObjectProtect(lObjectHandle, bProtect);
         }
 
         public virtual bool IsObjectProtect(int lObjectHandle)
@@ -847,8 +795,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsObjectProtect", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsObjectProtect(lObjectHandle);
-            return returnValue;
+            return ocx.IsObjectProtect(lObjectHandle);
         }
 
         /// <summary>
@@ -860,8 +807,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("SetSelectedObjectProtect", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.SetSelectedObjectProtect(bProtect);
-            return returnValue;
+            return ocx.SetSelectedObjectProtect(bProtect);
         }
 
         public virtual bool IsSelectedObjectProtect()
@@ -870,8 +816,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsSelectedObjectProtect", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsSelectedObjectProtect();
-            return returnValue;
+            return ocx.IsSelectedObjectProtect();
         }
 
         /// <summary>
@@ -884,8 +829,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("ExecuteMethod", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.ExecuteMethod(szMethod, szArg1, szArg2, szArg3);
-            return returnValue;
+            return ocx.ExecuteMethod(szMethod, szArg1, szArg2, szArg3);
         }
 
         public virtual void SetHideRowMouseCanDragOut(bool bCanDragOut)
@@ -903,8 +847,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("IsHideRowMouseCanDragOut", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.IsHideRowMouseCanDragOut();
-            return returnValue;
+            return ocx.IsHideRowMouseCanDragOut();
         }
 
         /// <summary>
@@ -917,8 +860,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("ExportSaveDBData", ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.ExportSaveDBData();
-            return returnValue;
+            return ocx.ExportSaveDBData();
         }
 
         /// <summary>
@@ -931,8 +873,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("DeleteDBRows", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.DeleteDBRows(nStartRow, nEndRow);
-            return returnValue;
+            return ocx.DeleteDBRows(nStartRow, nEndRow);
         }
 
         /// <summary>
@@ -945,8 +886,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("InsertNextDBRows", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.InsertNextDBRows(nInsertAfterRow, nInsertRows);
-            return returnValue;
+            return ocx.InsertNextDBRows(nInsertAfterRow, nInsertRows);
         }
 
         /// <summary>
@@ -959,8 +899,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("InsertBeforeDBRows", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.InsertBeforeDBRows(nInsertBeforeRow, nInsertRows);
-            return returnValue;
+            return ocx.InsertBeforeDBRows(nInsertBeforeRow, nInsertRows);
         }
 
         /// <summary>
@@ -973,8 +912,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("OnDeleteDBRows", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.OnDeleteDBRows();
-            return returnValue;
+            return ocx.OnDeleteDBRows();
         }
 
         /// <summary>
@@ -986,8 +924,7 @@ namespace AxBriviTix
             {
                 throw new InvalidActiveXStateException("OnInsertNextDBRows", ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ocx.OnInsertNextDBRows();
-            return returnValue;
+            return ocx.OnInsertNextDBRows();
         }
     }
 }

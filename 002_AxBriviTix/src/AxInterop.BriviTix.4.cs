@@ -22,8 +22,7 @@ namespace AxBriviTix
             // The value is returned exactly as the control gives it. This wrapper does not check
             // ranges or order, so callers must not assume the start row is less than or equal to
             // the end row.
-            int retVal =  this.ocx.GetSelectRegionStartRow();
-            return retVal;
+            return this.ocx.GetSelectRegionStartRow();
         }
         
         /// <summary>
@@ -36,8 +35,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectRegionStartCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetSelectRegionStartCol();
-            return retVal;
+            return this.ocx.GetSelectRegionStartCol();
         }
         
         /// <summary>
@@ -50,8 +48,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectRegionEndRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetSelectRegionEndRow();
-            return retVal;
+            return this.ocx.GetSelectRegionEndRow();
         }
         
         /// <summary>
@@ -63,8 +60,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectRegionEndCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetSelectRegionEndCol();
-            return retVal;
+            return this.ocx.GetSelectRegionEndCol();
         }
         
         /// <summary>
@@ -77,8 +73,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindCellVarNameRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.FindCellVarNameRow(szCellVarName);
-            return retVal;
+            return this.ocx.FindCellVarNameRow(szCellVarName);
         }
         
         /// <summary>
@@ -91,8 +86,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindCellVarNameCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.FindCellVarNameCol(szCellVarName);
-            return retVal;
+            return this.ocx.FindCellVarNameCol(szCellVarName);
         }
         
         /// <summary>
@@ -105,8 +99,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellValUseVarName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetCellValUseVarName(szCellVarName, szCellValue);
-            return retVal;
+            return this.ocx.SetCellValUseVarName(szCellVarName, szCellValue);
         }
         
         /// <summary>
@@ -119,8 +112,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellValUseUserStringValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetCellValUseUserStringValue(szStringValue, szCellValue);
-            return retVal;
+            return this.ocx.SetCellValUseUserStringValue(szStringValue, szCellValue);
         }
         
         /// <summary>
@@ -133,8 +125,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellValUseUserValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetCellValUseUserValue(lUserValue, szCellValue);
-            return retVal;
+            return this.ocx.SetCellValUseUserValue(lUserValue, szCellValue);
         }
         
         /// <summary>
@@ -160,8 +151,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellContentModified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetCellContentModified(nStartRow, nStartCol, nEndRow, nEndCol, bModified);
-            return retVal;
+            return this.ocx.SetCellContentModified(nStartRow, nStartCol, nEndRow, nEndCol, bModified);
         }
         
         /// <summary>
@@ -174,8 +164,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellContentModified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.IsCellContentModified(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellContentModified(nRow, nCol);
         }
         
         /// <summary>
@@ -188,8 +177,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveContentModifiedAsString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.SaveContentModifiedAsString();
-            return retVal;
+            return this.ocx.SaveContentModifiedAsString();
         }
         
         /// <summary>
@@ -201,8 +189,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportUserStringValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ImportUserStringValue(szFileName);
-            return retVal;
+            return this.ocx.ImportUserStringValue(szFileName);
         }
         
         /// <summary>
@@ -215,8 +202,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpUserStringValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ReadHttpUserStringValue(szURL);
-            return retVal;
+            return this.ocx.ReadHttpUserStringValue(szURL);
         }
         
         /// <summary>
@@ -228,8 +214,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFileAsXMS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SaveFileAsXMS(szFileName, nFlag);
-            return retVal;
+            return this.ocx.SaveFileAsXMS(szFileName, nFlag);
         }
         
         /// <summary>
@@ -241,8 +226,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFileAsXML1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SaveFileAsXML1(szFileName);
-            return retVal;
+            return this.ocx.SaveFileAsXML1(szFileName);
         }
         
         /// <summary>
@@ -254,8 +238,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellNameRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCellNameRow(szCellName);
-            return retVal;
+            return this.ocx.GetCellNameRow(szCellName);
         }
         
         /// <summary>
@@ -267,8 +250,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellNameCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCellNameCol(szCellName);
-            return retVal;
+            return this.ocx.GetCellNameCol(szCellName);
         }
         
         /// <summary>
@@ -281,8 +263,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStartRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetStartRow();
-            return retVal;
+            return this.ocx.GetStartRow();
         }
         
         /// <summary>
@@ -294,8 +275,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStartCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetStartCol();
-            return retVal;
+            return this.ocx.GetStartCol();
         }
         
         /// <summary>
@@ -307,8 +287,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellCheckBoxValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetCellCheckBoxValue(row, col, bChecked);
-            return retVal;
+            return this.ocx.SetCellCheckBoxValue(row, col, bChecked);
         }
         
         /// <summary>
@@ -321,8 +300,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpUserFunctions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ReadHttpUserFunctions(szURL);
-            return retVal;
+            return this.ocx.ReadHttpUserFunctions(szURL);
         }
         
         /// <summary>
@@ -335,8 +313,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCollectionFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCollectionFieldValue(szCollectionName, szFieldName, nRecRow);
-            return retVal;
+            return this.ocx.GetCollectionFieldValue(szCollectionName, szFieldName, nRecRow);
         }
         
         /// <summary>
@@ -348,8 +325,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRowHide", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.IsRowHide(nRow);
-            return retVal;
+            return this.ocx.IsRowHide(nRow);
         }
         
         /// <summary>
@@ -361,8 +337,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsColHide", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.IsColHide(nCol);
-            return retVal;
+            return this.ocx.IsColHide(nCol);
         }
         
         /// <summary>
@@ -374,8 +349,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellComboSelectedValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCellComboSelectedValue(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellComboSelectedValue(nRow, nCol);
         }
         
         /// <summary>
@@ -388,8 +362,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClosePrintPreviewWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ClosePrintPreviewWindow();
-            return retVal;
+            return this.ocx.ClosePrintPreviewWindow();
         }
         
         /// <summary>
@@ -402,8 +375,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectRegion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetSelectRegion(startRow, startCol, endRow, endCol);
-            return retVal;
+            return this.ocx.SetSelectRegion(startRow, startCol, endRow, endCol);
         }
         
         /// <summary>
@@ -415,8 +387,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RestoreAfterCalculate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.RestoreAfterCalculate();
-            return retVal;
+            return this.ocx.RestoreAfterCalculate();
         }
         
         /// <summary>
@@ -429,8 +400,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellsValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCellsValue(nStartRow, nStartCol, nEndRow, nEndCol, bOutputFormulaValue, bGetShowValue);
-            return retVal;
+            return this.ocx.GetCellsValue(nStartRow, nStartCol, nEndRow, nEndCol, bOutputFormulaValue, bGetShowValue);
         }
         
         /// <summary>
@@ -443,8 +413,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportExtendTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ImportExtendTextFile(szFileName, szSeparator, startRow, startCol, bInsertRows);
-            return retVal;
+            return this.ocx.ImportExtendTextFile(szFileName, szSeparator, startRow, startCol, bInsertRows);
         }
         
         /// <summary>
@@ -456,8 +425,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpExtendTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ReadHttpExtendTextFile(szURL, szSeparator, startRow, startCol, bInsertRows);
-            return retVal;
+            return this.ocx.ReadHttpExtendTextFile(szURL, szSeparator, startRow, startCol, bInsertRows);
         }
         
         /// <summary>
@@ -481,8 +449,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAbsoluteURLPreFix", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetAbsoluteURLPreFix();
-            return retVal;
+            return this.ocx.GetAbsoluteURLPreFix();
         }
         
         /// <summary>
@@ -506,8 +473,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellDigitPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetCellDigitPoint(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellDigitPoint(nRow, nCol);
         }
         
         /// <summary>
@@ -520,8 +486,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateDrawObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CreateDrawObject(nObjectType, nStartRow, nStartCol, nEndRow, nEndCol);
-            return retVal;
+            return this.ocx.CreateDrawObject(nObjectType, nStartRow, nStartCol, nEndRow, nEndCol);
         }
         
         /// <summary>
@@ -534,8 +499,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateDrawObject1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.CreateDrawObject1(nObjectType, left, top, right, bottom);
-            return retVal;
+            return this.ocx.CreateDrawObject1(nObjectType, left, top, right, bottom);
         }
         
         /// <summary>
@@ -547,8 +511,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.DeleteObject(lObjectHandle);
-            return retVal;
+            return this.ocx.DeleteObject(lObjectHandle);
         }
         
         /// <summary>
@@ -560,8 +523,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectLineColor1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectLineColor1(lObjectHandle, lColor);
-            return retVal;
+            return this.ocx.SetObjectLineColor1(lObjectHandle, lColor);
         }
         
         /// <summary>
@@ -573,8 +535,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectFillColor1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectFillColor1(lObjectHandle, lColor);
-            return retVal;
+            return this.ocx.SetObjectFillColor1(lObjectHandle, lColor);
         }
         
         /// <summary>
@@ -586,8 +547,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectIsFillColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectIsFillColor(lObjectHandle, bFillColor);
-            return retVal;
+            return this.ocx.SetObjectIsFillColor(lObjectHandle, bFillColor);
         }
         
         /// <summary>
@@ -599,8 +559,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectHasBorder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectHasBorder(lObjectHandle, bBorder);
-            return retVal;
+            return this.ocx.SetObjectHasBorder(lObjectHandle, bBorder);
         }
         
         /// <summary>
@@ -612,8 +571,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectText(lObjectHandle, strText);
-            return retVal;
+            return this.ocx.SetObjectText(lObjectHandle, strText);
         }
         
         /// <summary>
@@ -625,8 +583,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectTextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectTextColor(lObjectHandle, lTextColor);
-            return retVal;
+            return this.ocx.SetObjectTextColor(lObjectHandle, lTextColor);
         }
         
         /// <summary>
@@ -638,8 +595,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectTextHorzTextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectTextHorzTextAlign(lObjectHandle, nTextAlign);
-            return retVal;
+            return this.ocx.SetObjectTextHorzTextAlign(lObjectHandle, nTextAlign);
         }
         
         /// <summary>
@@ -651,8 +607,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetObjectTextVertTextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetObjectTextVertTextAlign(lObjectHandle, nTextAlign);
-            return retVal;
+            return this.ocx.SetObjectTextVertTextAlign(lObjectHandle, nTextAlign);
         }
         
         /// <summary>
@@ -664,8 +619,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddParameter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.AddParameter(szParamName, szParamValue);
-            return retVal;
+            return this.ocx.AddParameter(szParamName, szParamValue);
         }
         
         /// <summary>
@@ -677,8 +631,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModifyParameter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ModifyParameter(szParamName, szParamValue);
-            return retVal;
+            return this.ocx.ModifyParameter(szParamName, szParamValue);
         }
         
         /// <summary>
@@ -690,8 +643,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteParameter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.DeleteParameter(szParamName);
-            return retVal;
+            return this.ocx.DeleteParameter(szParamName);
         }
         
         /// <summary>
@@ -703,8 +655,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteAllParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.DeleteAllParameters();
-            return retVal;
+            return this.ocx.DeleteAllParameters();
         }
         
         /// <summary>
@@ -717,8 +668,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetParameterCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetParameterCount();
-            return retVal;
+            return this.ocx.GetParameterCount();
         }
         
         /// <summary>
@@ -730,8 +680,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetParameterName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetParameterName(nIndex);
-            return retVal;
+            return this.ocx.GetParameterName(nIndex);
         }
         
         /// <summary>
@@ -743,8 +692,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetParameterValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetParameterValue(nIndex);
-            return retVal;
+            return this.ocx.GetParameterValue(nIndex);
         }
         
         /// <summary>
@@ -756,8 +704,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReplaceFunctionParameter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ReplaceFunctionParameter();
-            return retVal;
+            return this.ocx.ReplaceFunctionParameter();
         }
         
         /// <summary>
@@ -781,8 +728,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendUserFunctions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AppendUserFunctions(szFileName);
-            return retVal;
+            return this.ocx.AppendUserFunctions(szFileName);
         }
         
         /// <summary>
@@ -794,8 +740,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpAppendUserFunctions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.ReadHttpAppendUserFunctions(szURL);
-            return retVal;
+            return this.ocx.ReadHttpAppendUserFunctions(szURL);
         }
         
         /// <summary>
@@ -807,8 +752,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartYAxisGridLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetChartYAxisGridLines(lObjectHandle, hasGridLines);
-            return retVal;
+            return this.ocx.SetChartYAxisGridLines(lObjectHandle, hasGridLines);
         }
         
         /// <summary>
@@ -820,8 +764,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartGraphAlignment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetChartGraphAlignment(lObjectHandle, bVerticalAlign);
-            return retVal;
+            return this.ocx.SetChartGraphAlignment(lObjectHandle, bVerticalAlign);
         }
         
         /// <summary>
@@ -833,8 +776,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartShowLegend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SetChartShowLegend(lObjectHandle, bShowLegend);
-            return retVal;
+            return this.ocx.SetChartShowLegend(lObjectHandle, bShowLegend);
         }
         
         /// <summary>
@@ -846,8 +788,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPagePreFooterRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetPagePreFooterRows();
-            return retVal;
+            return this.ocx.GetPagePreFooterRows();
         }
         
         /// <summary>
@@ -859,8 +800,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellUserStringValueRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCellUserStringValueRow(szStringValue);
-            return retVal;
+            return this.ocx.GetCellUserStringValueRow(szStringValue);
         }
         
         /// <summary>
@@ -872,8 +812,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellUserStringValueCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCellUserStringValueCol(szStringValue);
-            return retVal;
+            return this.ocx.GetCellUserStringValueCol(szStringValue);
         }
         
         /// <summary>
@@ -885,8 +824,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WriteToHTMLFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.WriteToHTMLFile(szHtmlFileName, szTitle, bCenterTable);
-            return retVal;
+            return this.ocx.WriteToHTMLFile(szHtmlFileName, szTitle, bCenterTable);
         }
         
         /// <summary>
@@ -898,8 +836,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnStatMasterDetailWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnStatMasterDetailWizard(nStatType);
-            return retVal;
+            return this.ocx.OnStatMasterDetailWizard(nStatType);
         }
         
         /// <summary>
@@ -924,8 +861,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOnePrintPageDetailZoneRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetOnePrintPageDetailZoneRows();
-            return retVal;
+            return this.ocx.GetOnePrintPageDetailZoneRows();
         }
         
         /// <summary>
@@ -937,8 +873,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetRowSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnSetRowSize();
-            return retVal;
+            return this.ocx.OnSetRowSize();
         }
         
         /// <summary>
@@ -950,8 +885,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetColSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnSetColSize();
-            return retVal;
+            return this.ocx.OnSetColSize();
         }
         
         /// <summary>
@@ -963,8 +897,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintPageNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetPrintPageNumber(nRow, nCol);
-            return retVal;
+            return this.ocx.GetPrintPageNumber(nRow, nCol);
         }
         
         /// <summary>
@@ -976,8 +909,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFileAsText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.SaveFileAsText(szFileName, szSeperator);
-            return retVal;
+            return this.ocx.SaveFileAsText(szFileName, szSeperator);
         }
         
         /// <summary>
@@ -989,8 +921,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OpenTextFile(szFileName, szSeperator);
-            return retVal;
+            return this.ocx.OpenTextFile(szFileName, szSeperator);
         }
         
         /// <summary>
@@ -1002,8 +933,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnStatGroupWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnStatGroupWizard(nStatType);
-            return retVal;
+            return this.ocx.OnStatGroupWizard(nStatType);
         }
         
         /// <summary>
@@ -1039,8 +969,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnStatNormalWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnStatNormalWizard(nStatType);
-            return retVal;
+            return this.ocx.OnStatNormalWizard(nStatType);
         }
         
         /// <summary>
@@ -1052,8 +981,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnStatCrossWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnStatCrossWizard(nStatType);
-            return retVal;
+            return this.ocx.OnStatCrossWizard(nStatType);
         }
         
         /// <summary>
@@ -1077,8 +1005,7 @@ namespace AxBriviTix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetDatabaseSourceWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OnSetDatabaseSourceWizard();
-            return retVal;
+            return this.ocx.OnSetDatabaseSourceWizard();
         }
     }
 }

@@ -88,8 +88,7 @@ namespace AxBriviTix
             }
             // The bool comes straight from the control. A false result is not turned into an
             // exception, so callers must check it themselves.
-            bool returnValue =  this.ocx.OpenFile(lpszPathName);
-            return returnValue;
+            return this.ocx.OpenFile(lpszPathName);
         }
         
         /// <summary>
@@ -103,8 +102,7 @@ namespace AxBriviTix
             // pBuf is passed by ref, so the control can assign a different object to it. Callers
             // should read pBuf again after the call rather than keep the object they passed in.
             // The int result is returned as is, with no check.
-            int returnValue =  this.ocx.ReadFromBuf(ref pBuf);
-            return returnValue;
+            return this.ocx.ReadFromBuf(ref pBuf);
         }
         
         /// <summary>
@@ -115,8 +113,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReCalculate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ReCalculate();
-            return returnValue;
+            return this.ocx.ReCalculate();
         }
 
         /// <summary>
@@ -141,8 +138,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SaveFile(lpszPathName);
-            return returnValue;
+            return this.ocx.SaveFile(lpszPathName);
         }
         
         /// <summary>
@@ -156,8 +152,7 @@ namespace AxBriviTix
             }
             // The control can replace pBuf through the ref parameter. Use the value held after the
             // call as the saved data.
-            int returnValue =  this.ocx.SaveToBuf(ref pBuf);
-            return returnValue;
+            return this.ocx.SaveToBuf(ref pBuf);
         }
         
         /// <summary>
@@ -168,8 +163,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellShowContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellShowContent(row, col, showValue);
-            return returnValue;
+            return this.ocx.SetCellShowContent(row, col, showValue);
         }
         
         /// <summary>
@@ -181,8 +175,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellContent(row, col, showValue);
-            return returnValue;
+            return this.ocx.SetCellContent(row, col, showValue);
         }
         
         /// <summary>
@@ -207,8 +200,7 @@ namespace AxBriviTix
             }
             // The arguments are forwarded in the same row-row-col-col order, so swapping them at
             // the call site silently targets a different range.
-            bool returnValue =  this.ocx.UnCombiNation(startRow, endRow, startCol, endCol);
-            return returnValue;
+            return this.ocx.UnCombiNation(startRow, endRow, startCol, endCol);
         }
         
         /// <summary>
@@ -219,8 +211,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnChartWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.OnChartWizard();
-            return returnValue;
+            return this.ocx.OnChartWizard();
         }
         
         /// <summary>
@@ -350,8 +341,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnDatabaseWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.OnDatabaseWizard();
-            return returnValue;
+            return this.ocx.OnDatabaseWizard();
         }
         
         /// <summary>
@@ -363,8 +353,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellVal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellVal(row, col, cellValue);
-            return returnValue;
+            return this.ocx.SetCellVal(row, col, cellValue);
         }
         
         /// <summary>
@@ -374,8 +363,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellShowVal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellShowVal(row, col, cellValue);
-            return returnValue;
+            return this.ocx.SetCellShowVal(row, col, cellValue);
         }
         
         /// <summary>
@@ -402,8 +390,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetMaxRow();
-            return returnValue;
+            return this.ocx.GetMaxRow();
         }
         
         /// <summary>
@@ -413,8 +400,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetMaxCol();
-            return returnValue;
+            return this.ocx.GetMaxCol();
         }
         
         /// <summary>
@@ -424,8 +410,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue =  this.ocx.GetCellName(row, col);
-            return returnValue;
+            return this.ocx.GetCellName(row, col);
         }
         
         /// <summary>
@@ -437,8 +422,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartDataArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetChartDataArea(nStartRow, nStartCol, nEndRow, nEndCol);
-            return returnValue;
+            return this.ocx.SetChartDataArea(nStartRow, nStartCol, nEndRow, nEndCol);
         }
         
         /// <summary>
@@ -513,8 +497,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.CreateChart();
-            return returnValue;
+            return this.ocx.CreateChart();
         }
         
         /// <summary>
@@ -534,8 +517,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanUndo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.CanUndo();
-            return returnValue;
+            return this.ocx.CanUndo();
         }
         
         /// <summary>
@@ -545,8 +527,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanRedo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.CanRedo();
-            return returnValue;
+            return this.ocx.CanRedo();
         }
         
         /// <summary>
@@ -569,8 +550,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetJumpStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.GetJumpStyle();
-            return returnValue;
+            return this.ocx.GetJumpStyle();
         }
         
         /// <summary>
@@ -582,8 +562,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellTextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellTextColor(startRow, startCol, endRow, endCol, color);
-            return returnValue;
+            return this.ocx.SetCellTextColor(startRow, startCol, endRow, endCol, color);
         }
         
         /// <summary>
@@ -593,8 +572,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellBkColor(startRow, startCol, endRow, endCol, color);
-            return returnValue;
+            return this.ocx.SetCellBkColor(startRow, startCol, endRow, endCol, color);
         }
         
         /// <summary>
@@ -606,8 +584,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawCellBorder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.DrawCellBorder(startRow, startCol, endRow, endCol, logPen, penColor, type);
-            return returnValue;
+            return this.ocx.DrawCellBorder(startRow, startCol, endRow, endCol, logPen, penColor, type);
         }
         
         /// <summary>
@@ -617,8 +594,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearCellBorder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ClearCellBorder(startRow, startCol, endRow, endCol, type);
-            return returnValue;
+            return this.ocx.ClearCellBorder(startRow, startCol, endRow, endCol, type);
         }
         
         /// <summary>
@@ -628,8 +604,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoSum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.AutoSum(startRow, startCol, endRow, endCol, sumType);
-            return returnValue;
+            return this.ocx.AutoSum(startRow, startCol, endRow, endCol, sumType);
         }
         
         /// <summary>
@@ -641,8 +616,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetColSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetColSize(startCol, endCol, width, type);
-            return returnValue;
+            return this.ocx.SetColSize(startCol, endCol, width, type);
         }
         
         /// <summary>
@@ -652,8 +626,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetColSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetColSize(col, type);
-            return returnValue;
+            return this.ocx.GetColSize(col, type);
         }
         
         /// <summary>
@@ -665,8 +638,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetRowSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetRowSize(startRow, endRow, height, type);
-            return returnValue;
+            return this.ocx.SetRowSize(startRow, endRow, height, type);
         }
         
         /// <summary>
@@ -676,8 +648,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRowSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetRowSize(row, type);
-            return returnValue;
+            return this.ocx.GetRowSize(row, type);
         }
         
         /// <summary>
@@ -688,8 +659,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetColHide", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetColHide(startCol, endCol, bHide);
-            return returnValue;
+            return this.ocx.SetColHide(startCol, endCol, bHide);
         }
         
         /// <summary>
@@ -699,8 +669,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetRowHide", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetRowHide(startRow, endRow, bHide);
-            return returnValue;
+            return this.ocx.SetRowHide(startRow, endRow, bHide);
         }
         
         /// <summary>
@@ -710,8 +679,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellDigitShowStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellDigitShowStyle(startRow, startCol, endRow, endCol, showStyle, digitPoint);
-            return returnValue;
+            return this.ocx.SetCellDigitShowStyle(startRow, startCol, endRow, endCol, showStyle, digitPoint);
         }
         
         /// <summary>
@@ -723,8 +691,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ImportTextFile(szFileName, szSeparator, startRow, startCol, bInsertRows);
-            return returnValue;
+            return this.ocx.ImportTextFile(szFileName, szSeparator, startRow, startCol, bInsertRows);
         }
         
         /// <summary>
@@ -736,8 +703,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ReadHttpTextFile(szURL, szSeparator, startRow, startCol, bInsertRows);
-            return returnValue;
+            return this.ocx.ReadHttpTextFile(szURL, szSeparator, startRow, startCol, bInsertRows);
         }
         
         /// <summary>
@@ -747,8 +713,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpTabFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ReadHttpTabFile(szURL);
-            return returnValue;
+            return this.ocx.ReadHttpTabFile(szURL);
         }
         
         /// <summary>
@@ -759,8 +724,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadHttpHtmlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ReadHttpHtmlFile(szURL, nStartTableIndex, nEndTableIndex, startRow, startCol);
-            return returnValue;
+            return this.ocx.ReadHttpHtmlFile(szURL, nStartTableIndex, nEndTableIndex, startRow, startCol);
         }
         
         /// <summary>
@@ -770,8 +734,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportHtmlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.ImportHtmlFile(szFileName, nStartTableIndex, nEndTableIndex, startRow, startCol);
-            return returnValue;
+            return this.ocx.ImportHtmlFile(szFileName, nStartTableIndex, nEndTableIndex, startRow, startCol);
         }
         
         /// <summary>
@@ -781,8 +744,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellTextHide", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellTextHide(startRow, startCol, endRow, endCol, bHide);
-            return returnValue;
+            return this.ocx.SetCellTextHide(startRow, startCol, endRow, endCol, bHide);
         }
         
         /// <summary>
@@ -794,8 +756,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellProtect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellProtect(startRow, startCol, endRow, endCol, bProtect);
-            return returnValue;
+            return this.ocx.SetCellProtect(startRow, startCol, endRow, endCol, bProtect);
         }
         
         /// <summary>
@@ -806,8 +767,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellVarName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellVarName(row, col, szByName);
-            return returnValue;
+            return this.ocx.SetCellVarName(row, col, szByName);
         }
         
         /// <summary>
@@ -817,8 +777,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVarName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue =  this.ocx.GetCellVarName(row, col);
-            return returnValue;
+            return this.ocx.GetCellVarName(row, col);
         }
         
         /// <summary>
@@ -828,8 +787,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellHorzTextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellHorzTextAlign(startRow, startCol, endRow, endCol, nTextAlign);
-            return returnValue;
+            return this.ocx.SetCellHorzTextAlign(startRow, startCol, endRow, endCol, nTextAlign);
         }
         
         /// <summary>
@@ -839,8 +797,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellVertTextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellVertTextAlign(startRow, startCol, endRow, endCol, nTextAlign);
-            return returnValue;
+            return this.ocx.SetCellVertTextAlign(startRow, startCol, endRow, endCol, nTextAlign);
         }
         
         /// <summary>
@@ -850,8 +807,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellHorzTextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.GetCellHorzTextAlign(row, col);
-            return returnValue;
+            return this.ocx.GetCellHorzTextAlign(row, col);
         }
         
         /// <summary>
@@ -861,8 +817,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVertTextAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.GetCellVertTextAlign(row, col);
-            return returnValue;
+            return this.ocx.GetCellVertTextAlign(row, col);
         }
         
         /// <summary>
@@ -874,8 +829,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFontStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellFontStyle(startRow, startCol, endRow, endCol, lFontStyle);
-            return returnValue;
+            return this.ocx.SetCellFontStyle(startRow, startCol, endRow, endCol, lFontStyle);
         }
         
         /// <summary>
@@ -885,8 +839,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFontStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetCellFontStyle(row, col);
-            return returnValue;
+            return this.ocx.GetCellFontStyle(row, col);
         }
         
         /// <summary>
@@ -896,8 +849,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFontName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetFontName(startRow, startCol, endRow, endCol, szFontName);
-            return returnValue;
+            return this.ocx.SetFontName(startRow, startCol, endRow, endCol, szFontName);
         }
         
         /// <summary>
@@ -907,8 +859,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetFontSize(startRow, startCol, endRow, endCol, lFontSize);
-            return returnValue;
+            return this.ocx.SetFontSize(startRow, startCol, endRow, endCol, lFontSize);
         }
         
         /// <summary>
@@ -918,8 +869,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFontName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue =  this.ocx.GetFontName(row, col);
-            return returnValue;
+            return this.ocx.GetFontName(row, col);
         }
         
         /// <summary>
@@ -929,8 +879,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetFontSize(row, col);
-            return returnValue;
+            return this.ocx.GetFontSize(row, col);
         }
         
         /// <summary>
@@ -940,8 +889,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetCellTextColor(row, col);
-            return returnValue;
+            return this.ocx.GetCellTextColor(row, col);
         }
         
         /// <summary>
@@ -951,8 +899,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue =  this.ocx.GetCellBkColor(row, col);
-            return returnValue;
+            return this.ocx.GetCellBkColor(row, col);
         }
         
         /// <summary>
@@ -962,8 +909,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellSlashStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.SetCellSlashStyle(startRow, startCol, endRow, endCol, nSlashStyle, lColor);
-            return returnValue;
+            return this.ocx.SetCellSlashStyle(startRow, startCol, endRow, endCol, nSlashStyle, lColor);
         }
         
         /// <summary>
@@ -973,8 +919,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellSlashStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue =  this.ocx.GetCellSlashStyle(row, col);
-            return returnValue;
+            return this.ocx.GetCellSlashStyle(row, col);
         }
         
         /// <summary>
@@ -986,8 +931,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CombiNation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue =  this.ocx.CombiNation(startRow, endRow, startCol, endCol);
-            return returnValue;
+            return this.ocx.CombiNation(startRow, endRow, startCol, endCol);
         }
         
         /// <summary>

@@ -18,42 +18,37 @@ namespace AxBriviTix {
                 // disposed.
                 throw new AxHost.InvalidActiveXStateException("OnStatGroupWebWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result is cast and returned unchanged. A false from the control is not turned
+            // The result is returned unchanged. A false from the control is not turned
             // into an exception here, so the caller must check the result.
-            bool r = ((bool)(this.ocx.OnStatGroupWebWizard(nStatType)));
-            return r;
+            return this.ocx.OnStatGroupWebWizard(nStatType);
         }
         
         public virtual bool OnStatCrossWebWizard(short nStatType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnStatCrossWebWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnStatCrossWebWizard(nStatType)));
-            return r;
+            return this.ocx.OnStatCrossWebWizard(nStatType);
         }
         
         public virtual bool OnStatMasterDetailWebWizard(short nStatType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnStatMasterDetailWebWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnStatMasterDetailWebWizard(nStatType)));
-            return r;
+            return this.ocx.OnStatMasterDetailWebWizard(nStatType);
         }
         
         public virtual bool OnStatNormalWebWizard(short nStatType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnStatNormalWebWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnStatNormalWebWizard(nStatType)));
-            return r;
+            return this.ocx.OnStatNormalWebWizard(nStatType);
         }
         
         public virtual bool OnStatWebWizard() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnStatWebWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnStatWebWizard()));
-            return r;
+            return this.ocx.OnStatWebWizard();
         }
         
         /// <summary>
@@ -65,8 +60,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SortCol", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SortCol(nSortByCol, nStartRow, nStartCol, nEndRow, nEndCol, bAscending)));
-            return r;
+            return this.ocx.SortCol(nSortByCol, nStartRow, nStartCol, nEndRow, nEndCol, bAscending);
         }
         
         /// <summary>
@@ -77,8 +71,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SortRow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SortRow(nSortByRow, nStartRow, nStartCol, nEndRow, nEndCol, bAscending)));
-            return r;
+            return this.ocx.SortRow(nSortByRow, nStartRow, nStartCol, nEndRow, nEndCol, bAscending);
         }
         
         public virtual void OnSortCol(bool bAscending) {
@@ -117,16 +110,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDClickLabelCanSort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.GetDClickLabelCanSort()));
-            return r;
+            return this.ocx.GetDClickLabelCanSort();
         }
         
         public virtual bool OnProperty() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnProperty()));
-            return r;
+            return this.ocx.OnProperty();
         }
         
         /// <summary>
@@ -137,8 +128,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCellLargeTextType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetCellLargeTextType(nStartRow, nEndRow, nCol)));
-            return r;
+            return this.ocx.SetCellLargeTextType(nStartRow, nEndRow, nCol);
         }
         
         /// <summary>
@@ -149,16 +139,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SizeRowToFontSizeHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SizeRowToFontSizeHeight(nStartRow, nEndRow, nCol, bAutoInsertDeleteRow)));
-            return r;
+            return this.ocx.SizeRowToFontSizeHeight(nStartRow, nEndRow, nCol, bAutoInsertDeleteRow);
         }
         
         public virtual bool SetStatData(string szData) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetStatData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetStatData(szData)));
-            return r;
+            return this.ocx.SetStatData(szData);
         }
         
         /// <summary>
@@ -180,8 +168,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPropertyValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetPropertyValue(szKey, szDataValue)));
-            return r;
+            return this.ocx.SetPropertyValue(szKey, szDataValue);
         }
         
         /// <summary>
@@ -192,16 +179,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPropertyValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetPropertyValue(szKey)));
-            return r;
+            return this.ocx.GetPropertyValue(szKey);
         }
         
         public virtual bool OnSaveAsHtmlFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnSaveAsHtmlFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnSaveAsHtmlFile()));
-            return r;
+            return this.ocx.OnSaveAsHtmlFile();
         }
         
         /// <summary>
@@ -212,16 +197,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetObjectFillColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetObjectFillColor(nObjectIndex, lColor)));
-            return r;
+            return this.ocx.SetObjectFillColor(nObjectIndex, lColor);
         }
         
         public virtual bool SetObjectLineColor(short nObjectIndex, int lColor) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetObjectLineColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetObjectLineColor(nObjectIndex, lColor)));
-            return r;
+            return this.ocx.SetObjectLineColor(nObjectIndex, lColor);
         }
         
         /// <summary>
@@ -232,8 +215,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RemoveObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.RemoveObject(nObjectIndex)));
-            return r;
+            return this.ocx.RemoveObject(nObjectIndex);
         }
         
         public virtual void RemoveAllObjects() {
@@ -258,24 +240,21 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSelectedObjectIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short r = ((short)(this.ocx.GetSelectedObjectIndex()));
-            return r;
+            return this.ocx.GetSelectedObjectIndex();
         }
         
         public virtual bool OnStatGroupCrossWizard(short nStatType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnStatGroupCrossWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnStatGroupCrossWizard(nStatType)));
-            return r;
+            return this.ocx.OnStatGroupCrossWizard(nStatType);
         }
         
         public virtual bool OnStatGroupCrossWebWizard(short nStatType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnStatGroupCrossWebWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnStatGroupCrossWebWizard(nStatType)));
-            return r;
+            return this.ocx.OnStatGroupCrossWebWizard(nStatType);
         }
         
         /// <summary>
@@ -286,16 +265,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetStatScriptItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetStatScriptItem(szItem, nStatType)));
-            return r;
+            return this.ocx.GetStatScriptItem(szItem, nStatType);
         }
         
         public virtual string GetStatScript(short nStatType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetStatScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetStatScript(nStatType)));
-            return r;
+            return this.ocx.GetStatScript(nStatType);
         }
         
         public virtual void OnEditCopy() {
@@ -337,16 +314,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCellOnlyPrintTextLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetCellOnlyPrintTextLine(nStartRow, nStartCol, nEndRow, nEndCol, bPrint)));
-            return r;
+            return this.ocx.SetCellOnlyPrintTextLine(nStartRow, nStartCol, nEndRow, nEndCol, bPrint);
         }
         
         public virtual bool IsCellOnlyPrintTextLine(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsCellOnlyPrintTextLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.IsCellOnlyPrintTextLine(nRow, nCol)));
-            return r;
+            return this.ocx.IsCellOnlyPrintTextLine(nRow, nCol);
         }
         
         /// <summary>
@@ -357,8 +332,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveDBData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.SaveDBData(nSaveType)));
-            return r;
+            return this.ocx.SaveDBData(nSaveType);
         }
         
         /// <summary>
@@ -369,8 +343,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Login1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.Login1(szUser, szSerialNumber, szCompanyName, szServerDNS)));
-            return r;
+            return this.ocx.Login1(szUser, szSerialNumber, szCompanyName, szServerDNS);
         }
         
         /// <summary>
@@ -381,56 +354,49 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetMaxPrintPageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short r = ((short)(this.ocx.GetMaxPrintPageNumber()));
-            return r;
+            return this.ocx.GetMaxPrintPageNumber();
         }
         
         public virtual bool SetCellOnlyPrintShowText(int nStartRow, int nStartCol, int nEndRow, int nEndCol, bool bOnlyPrintShowText) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCellOnlyPrintShowText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetCellOnlyPrintShowText(nStartRow, nStartCol, nEndRow, nEndCol, bOnlyPrintShowText)));
-            return r;
+            return this.ocx.SetCellOnlyPrintShowText(nStartRow, nStartCol, nEndRow, nEndCol, bOnlyPrintShowText);
         }
         
         public virtual bool IsCellOnlyPrintShowText(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsCellOnlyPrintShowText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.IsCellOnlyPrintShowText(nRow, nCol)));
-            return r;
+            return this.ocx.IsCellOnlyPrintShowText(nRow, nCol);
         }
         
         public virtual bool OnSaveAsImageFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnSaveAsImageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnSaveAsImageFile()));
-            return r;
+            return this.ocx.OnSaveAsImageFile();
         }
         
         public virtual bool OnSaveAsImageHtmlFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnSaveAsImageHtmlFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnSaveAsImageHtmlFile()));
-            return r;
+            return this.ocx.OnSaveAsImageHtmlFile();
         }
         
         public virtual bool SaveAsImageHtmlFile(string szFileName, string szTitle) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveAsImageHtmlFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SaveAsImageHtmlFile(szFileName, szTitle)));
-            return r;
+            return this.ocx.SaveAsImageHtmlFile(szFileName, szTitle);
         }
         
         public virtual bool OnSaveAsPdfFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnSaveAsPdfFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnSaveAsPdfFile()));
-            return r;
+            return this.ocx.OnSaveAsPdfFile();
         }
         
         /// <summary>
@@ -450,8 +416,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReplaceStatScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short r = ((short)(this.ocx.ReplaceStatScript(szSourceStr, szDestStr, nStatType)));
-            return r;
+            return this.ocx.ReplaceStatScript(szSourceStr, szDestStr, nStatType);
         }
         
         /// <summary>
@@ -462,16 +427,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCellExcelFormatString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetCellExcelFormatString(startRow, startCol, endRow, endCol, szExcelFormatString)));
-            return r;
+            return this.ocx.SetCellExcelFormatString(startRow, startCol, endRow, endCol, szExcelFormatString);
         }
         
         public virtual bool OnSetCellExcelFormat() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellExcelFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnSetCellExcelFormat()));
-            return r;
+            return this.ocx.OnSetCellExcelFormat();
         }
         
         public virtual void SetPrintSysGridLine(bool bPrint) {
@@ -485,16 +448,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLastFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetLastFilePath()));
-            return r;
+            return this.ocx.GetLastFilePath();
         }
         
         public virtual bool SetCellURLOpenNewWindow(int row, int col, bool bOpenNewWindow) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCellURLOpenNewWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.SetCellURLOpenNewWindow(row, col, bOpenNewWindow)));
-            return r;
+            return this.ocx.SetCellURLOpenNewWindow(row, col, bOpenNewWindow);
         }
         
         /// <summary>
@@ -506,8 +467,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertOnlyFormatRows", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.InsertOnlyFormatRows(nInsertAfterRow, nInsertRows, nSameAsStartRow, nSameAsEndRow)));
-            return r;
+            return this.ocx.InsertOnlyFormatRows(nInsertAfterRow, nInsertRows, nSameAsStartRow, nSameAsEndRow);
         }
         
         /// <summary>
@@ -518,16 +478,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertOnlyFormatCols", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.InsertOnlyFormatCols(nInsertAfterCol, nInsertCols, nSameAsStartCol, nSameAsEndCol)));
-            return r;
+            return this.ocx.InsertOnlyFormatCols(nInsertAfterCol, nInsertCols, nSameAsStartCol, nSameAsEndCol);
         }
         
         public virtual short GetCellContentType(int row, int col) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellContentType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short r = ((short)(this.ocx.GetCellContentType(row, col)));
-            return r;
+            return this.ocx.GetCellContentType(row, col);
         }
         
         /// <summary>
@@ -545,16 +503,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellShowValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetCellShowValue(row, col)));
-            return r;
+            return this.ocx.GetCellShowValue(row, col);
         }
         
         public virtual string GetCellURL(int row, int col) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellURL", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetCellURL(row, col)));
-            return r;
+            return this.ocx.GetCellURL(row, col);
         }
         
         /// <summary>
@@ -569,24 +525,21 @@ namespace AxBriviTix {
             }
             // The two ref arguments are passed straight to the control. Whatever it writes into
             // them replaces the caller's objects, and no type conversion happens in this wrapper.
-            bool r = ((bool)(this.ocx.FindCellVarNameWeb(szCellVarName, ref nFindRow, ref nFindCol)));
-            return r;
+            return this.ocx.FindCellVarNameWeb(szCellVarName, ref nFindRow, ref nFindCol);
         }
         
         public virtual bool OnDataCollectionDefine() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnDataCollectionDefine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnDataCollectionDefine()));
-            return r;
+            return this.ocx.OnDataCollectionDefine();
         }
         
         public virtual bool OnDefineDataFunction() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OnDefineDataFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.OnDefineDataFunction()));
-            return r;
+            return this.ocx.OnDefineDataFunction();
         }
         
         /// <summary>
@@ -597,8 +550,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ImportDataCollections", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ImportDataCollections(szFileName)));
-            return r;
+            return this.ocx.ImportDataCollections(szFileName);
         }
         
         /// <summary>
@@ -609,8 +561,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ImportDataCollectionsFromString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ImportDataCollectionsFromString(szScript)));
-            return r;
+            return this.ocx.ImportDataCollectionsFromString(szScript);
         }
         
         /// <summary>
@@ -621,16 +572,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportDataCollections", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ExportDataCollections(szFileName)));
-            return r;
+            return this.ocx.ExportDataCollections(szFileName);
         }
         
         public virtual string GetDataCollections() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDataCollections", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.GetDataCollections()));
-            return r;
+            return this.ocx.GetDataCollections();
         }
         
         /// <summary>
@@ -642,8 +591,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_IsFieldNull2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_IsFieldNull2(lDBHandle, nIndex)));
-            return r;
+            return this.ocx.ADO_IsFieldNull2(lDBHandle, nIndex);
         }
         
         /// <summary>
@@ -654,16 +602,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_IsFieldEmpty1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_IsFieldEmpty1(lDBHandle, lpFieldName)));
-            return r;
+            return this.ocx.ADO_IsFieldEmpty1(lDBHandle, lpFieldName);
         }
         
         public virtual bool ADO_IsFieldEmpty2(int lDBHandle, short nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_IsFieldEmpty2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_IsFieldEmpty2(lDBHandle, nIndex)));
-            return r;
+            return this.ocx.ADO_IsFieldEmpty2(lDBHandle, nIndex);
         }
         
         /// <summary>
@@ -674,16 +620,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_GetFieldLongValue1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int r = ((int)(this.ocx.ADO_GetFieldLongValue1(lDBHandle, lpFieldName)));
-            return r;
+            return this.ocx.ADO_GetFieldLongValue1(lDBHandle, lpFieldName);
         }
         
         public virtual int ADO_GetFieldLongValue2(int lDBHandle, short nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_GetFieldLongValue2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int r = ((int)(this.ocx.ADO_GetFieldLongValue2(lDBHandle, nIndex)));
-            return r;
+            return this.ocx.ADO_GetFieldLongValue2(lDBHandle, nIndex);
         }
         
         /// <summary>
@@ -693,16 +637,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_GetFieldDoubleValue1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double r = ((double)(this.ocx.ADO_GetFieldDoubleValue1(lDBHandle, lpFieldName)));
-            return r;
+            return this.ocx.ADO_GetFieldDoubleValue1(lDBHandle, lpFieldName);
         }
         
         public virtual double ADO_GetFieldDoubleValue2(int lDBHandle, short nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_GetFieldDoubleValue2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double r = ((double)(this.ocx.ADO_GetFieldDoubleValue2(lDBHandle, nIndex)));
-            return r;
+            return this.ocx.ADO_GetFieldDoubleValue2(lDBHandle, nIndex);
         }
         
         /// <summary>
@@ -713,16 +655,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_GetFieldStringValue1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.ADO_GetFieldStringValue1(lDBHandle, lpFieldName)));
-            return r;
+            return this.ocx.ADO_GetFieldStringValue1(lDBHandle, lpFieldName);
         }
         
         public virtual string ADO_GetFieldStringValue2(int lDBHandle, short nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_GetFieldStringValue2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = ((string)(this.ocx.ADO_GetFieldStringValue2(lDBHandle, nIndex)));
-            return r;
+            return this.ocx.ADO_GetFieldStringValue2(lDBHandle, nIndex);
         }
         
         /// <summary>
@@ -732,8 +672,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetFilter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_SetFilter(lDBHandle, strFilter)));
-            return r;
+            return this.ocx.ADO_SetFilter(lDBHandle, strFilter);
         }
         
         /// <summary>
@@ -744,8 +683,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetSort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_SetSort(lDBHandle, lpstrCriteria)));
-            return r;
+            return this.ocx.ADO_SetSort(lDBHandle, lpstrCriteria);
         }
         
         /// <summary>
@@ -756,16 +694,14 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_IsOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_IsOpen(lDBHandle)));
-            return r;
+            return this.ocx.ADO_IsOpen(lDBHandle);
         }
         
         public virtual bool ADO_IsRSOpen(int lDBHandle) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ADO_IsRSOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = ((bool)(this.ocx.ADO_IsRSOpen(lDBHandle)));
-            return r;
+            return this.ocx.ADO_IsRSOpen(lDBHandle);
         }
         
         /// <summary>

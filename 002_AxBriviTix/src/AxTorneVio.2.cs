@@ -29,8 +29,7 @@ namespace AxBriviTix
             }
             // The boolean reply comes straight from the component. This wrapper never converts a
             // false result into an exception, so callers must check it themselves.
-            bool retVal = this.ocx.ObjectImageRotate(nObjectIndex, nAngle, nInterpolation, nOverflow, bKeepOriginalSize);
-            return retVal;
+            return this.ocx.ObjectImageRotate(nObjectIndex, nAngle, nInterpolation, nOverflow, bKeepOriginalSize);
         }
         /// <summary>
         /// Parameterless On* members forward a command to the component with no arguments. Whatever
@@ -42,8 +41,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnCellImageRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnCellImageRotate();
-            return retVal;
+            return this.ocx.OnCellImageRotate();
         }
         /// <summary>
         /// The script text and its type code are forwarded as a pair in one call. The type can be
@@ -68,8 +66,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCalcFunctionRunScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCalcFunctionRunScript();
-            return retVal;
+            return this.ocx.GetCalcFunctionRunScript();
         }
         /// <summary>
         /// The script type is a 16-bit code. The meaning of its values is defined by the component,
@@ -81,8 +78,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCalcFunctionRunScriptType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCalcFunctionRunScriptType();
-            return retVal;
+            return this.ocx.GetCalcFunctionRunScriptType();
         }
         public virtual bool OnSetCalcFunctionRunScript()
         {
@@ -90,8 +86,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCalcFunctionRunScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetCalcFunctionRunScript();
-            return retVal;
+            return this.ocx.OnSetCalcFunctionRunScript();
         }
         public virtual string GetCalculateFunctionName()
         {
@@ -99,8 +94,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCalculateFunctionName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCalculateFunctionName();
-            return retVal;
+            return this.ocx.GetCalculateFunctionName();
         }
         /// <summary>
         /// The job time and script are forwarded as given. The short result is the component's
@@ -112,8 +106,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetTimerJob", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetTimerJob(lTimerSecond, szTimerJobScript);
-            return retVal;
+            return this.ocx.SetTimerJob(lTimerSecond, szTimerJobScript);
         }
         /// <summary>
         /// The index is a short, so only values from -32768 to 32767 can be passed. No range check
@@ -125,8 +118,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("DeleteTimerJob", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteTimerJob(nTimerJobIndex);
-            return retVal;
+            return this.ocx.DeleteTimerJob(nTimerJobIndex);
         }
         /// <summary>
         /// The count is returned as a short, matching the short index type used by DeleteTimerJob,
@@ -138,8 +130,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetTimerJobCounts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetTimerJobCounts();
-            return retVal;
+            return this.ocx.GetTimerJobCounts();
         }
         public virtual string GetTimerJobScript(short nTimerJobIndex)
         {
@@ -147,8 +138,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetTimerJobScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetTimerJobScript(nTimerJobIndex);
-            return retVal;
+            return this.ocx.GetTimerJobScript(nTimerJobIndex);
         }
         /// <summary>
         /// The time comes back as an int, while the job index is a short. The two use different
@@ -160,8 +150,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetTimerJobTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetTimerJobTime(nTimerJobIndex);
-            return retVal;
+            return this.ocx.GetTimerJobTime(nTimerJobIndex);
         }
         public virtual void OnSetTimerJob()
         {
@@ -177,8 +166,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsAutoJumpInputCell", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAutoJumpInputCell();
-            return retVal;
+            return this.ocx.IsAutoJumpInputCell();
         }
         public virtual void SetAutoJumpInputCell(bool bSet)
         {
@@ -198,8 +186,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetAfterCalculateCellScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetAfterCalculateCellScript(nRow, nCol, lpszScript);
-            return retVal;
+            return this.ocx.SetAfterCalculateCellScript(nRow, nCol, lpszScript);
         }
         public virtual string GetAfterCalculateCellScript(int nRow, int nCol)
         {
@@ -207,8 +194,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetAfterCalculateCellScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAfterCalculateCellScript(nRow, nCol);
-            return retVal;
+            return this.ocx.GetAfterCalculateCellScript(nRow, nCol);
         }
         /// <summary>
         /// The field type is a 16-bit code taken directly from the component.
@@ -219,8 +205,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellFieldType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCellFieldType(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellFieldType(nRow, nCol);
         }
         public virtual void ReplaceQueryParameter()
         {
@@ -236,8 +221,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("QueryPreCalculate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.QueryPreCalculate();
-            return retVal;
+            return this.ocx.QueryPreCalculate();
         }
         /// <summary>
         /// The parameter name is forwarded unchanged. Neither an empty name nor a null name is
@@ -257,8 +241,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellQueryParameter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellQueryParameter(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellQueryParameter(nRow, nCol);
         }
         public virtual void OnQueryParameterManager()
         {
@@ -274,8 +257,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellComboAutoFilterData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellComboAutoFilterData(nRow, nCol, bFilterData);
-            return retVal;
+            return this.ocx.SetCellComboAutoFilterData(nRow, nCol, bFilterData);
         }
         public virtual bool SetCellComboFetchDataAlways(int nRow, int nCol, bool bFetchData)
         {
@@ -283,8 +265,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellComboFetchDataAlways", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellComboFetchDataAlways(nRow, nCol, bFetchData);
-            return retVal;
+            return this.ocx.SetCellComboFetchDataAlways(nRow, nCol, bFetchData);
         }
         public virtual bool IsCellChangeValueAutoChangeOtherCellData(int nRow, int nCol)
         {
@@ -292,8 +273,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellChangeValueAutoChangeOtherCellData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellChangeValueAutoChangeOtherCellData(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellChangeValueAutoChangeOtherCellData(nRow, nCol);
         }
         /// <summary>
         /// Five values travel together: the source cell, the target cell and the on/off flag. The
@@ -305,8 +285,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellChangeValueAutoChangeOtherCellData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellChangeValueAutoChangeOtherCellData(nRow, nCol, nOtherCellRow, nOtherCellCol, bSet);
-            return retVal;
+            return this.ocx.SetCellChangeValueAutoChangeOtherCellData(nRow, nCol, nOtherCellRow, nOtherCellCol, bSet);
         }
         /// <summary>
         /// This getter and the ...DataCol getter return the two halves of one target cell. Both
@@ -318,8 +297,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellChangeValueAutoChangeOtherCellDataRow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCellChangeValueAutoChangeOtherCellDataRow(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellChangeValueAutoChangeOtherCellDataRow(nRow, nCol);
         }
         public virtual int GetCellChangeValueAutoChangeOtherCellDataCol(int nRow, int nCol)
         {
@@ -327,8 +305,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellChangeValueAutoChangeOtherCellDataCol", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCellChangeValueAutoChangeOtherCellDataCol(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellChangeValueAutoChangeOtherCellDataCol(nRow, nCol);
         }
         public virtual bool OnSetCellChangeValueAutoChangeOtherCellData()
         {
@@ -336,8 +313,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellChangeValueAutoChangeOtherCellData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetCellChangeValueAutoChangeOtherCellData();
-            return retVal;
+            return this.ocx.OnSetCellChangeValueAutoChangeOtherCellData();
         }
         public virtual bool IsOnlyCanEditCellShowCursor()
         {
@@ -345,8 +321,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsOnlyCanEditCellShowCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsOnlyCanEditCellShowCursor();
-            return retVal;
+            return this.ocx.IsOnlyCanEditCellShowCursor();
         }
         public virtual void SetOnlyCanEditCellShowCursor(bool bSet)
         {
@@ -362,8 +337,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsAfterCalculateCellCanNotEdit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAfterCalculateCellCanNotEdit();
-            return retVal;
+            return this.ocx.IsAfterCalculateCellCanNotEdit();
         }
         public virtual void SetAfterCalculateCellCanNotEdit(bool bSet)
         {
@@ -384,8 +358,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellAfterCalculateCanEdit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellAfterCalculateCanEdit(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
-            return retVal;
+            return this.ocx.SetCellAfterCalculateCanEdit(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
         }
         public virtual bool IsCellAfterCalculateCanEdit(int nRow, int nCol)
         {
@@ -393,8 +366,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellAfterCalculateCanEdit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellAfterCalculateCanEdit(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellAfterCalculateCanEdit(nRow, nCol);
         }
         public virtual bool OnSetCellCanEdit()
         {
@@ -402,8 +374,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellCanEdit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetCellCanEdit();
-            return retVal;
+            return this.ocx.OnSetCellCanEdit();
         }
         public virtual bool DeleteCellComboValue(int nRow, int nCol, string strValue)
         {
@@ -411,8 +382,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("DeleteCellComboValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteCellComboValue(nRow, nCol, strValue);
-            return retVal;
+            return this.ocx.DeleteCellComboValue(nRow, nCol, strValue);
         }
         /// <summary>
         /// Forwards a request for the component to raise its own content-changed notification for
@@ -432,8 +402,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsAutoEnterEditState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAutoEnterEditState();
-            return retVal;
+            return this.ocx.IsAutoEnterEditState();
         }
         public virtual void SetAutoEnterEditState(bool bSet)
         {
@@ -461,8 +430,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SaveFileAsString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SaveFileAsString(szFileExtension);
-            return retVal;
+            return this.ocx.SaveFileAsString(szFileExtension);
         }
         public virtual bool IsCellContentShowUserStringValue()
         {
@@ -470,8 +438,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellContentShowUserStringValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellContentShowUserStringValue();
-            return retVal;
+            return this.ocx.IsCellContentShowUserStringValue();
         }
         public virtual void SetCellContentShowUserStringValue(bool bSet)
         {
@@ -487,8 +454,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellContentShowVarName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellContentShowVarName();
-            return retVal;
+            return this.ocx.IsCellContentShowVarName();
         }
         public virtual void SetCellContentShowVarName(bool bSet)
         {
@@ -508,8 +474,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellInternalData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellInternalData(nRow, nCol, lpszDataName, lpszData);
-            return retVal;
+            return this.ocx.SetCellInternalData(nRow, nCol, lpszDataName, lpszData);
         }
         public virtual string GetCellInternalData(int nRow, int nCol, string lpszDataName)
         {
@@ -517,8 +482,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellInternalData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellInternalData(nRow, nCol, lpszDataName);
-            return retVal;
+            return this.ocx.GetCellInternalData(nRow, nCol, lpszDataName);
         }
         /// <summary>
         /// The result of the calculation is not returned by this call. It is read afterwards
@@ -530,8 +494,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("CalculateFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CalculateFunction(lpszFunction);
-            return retVal;
+            return this.ocx.CalculateFunction(lpszFunction);
         }
         public virtual string GetFunctionResult()
         {
@@ -539,8 +502,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetFunctionResult", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFunctionResult();
-            return retVal;
+            return this.ocx.GetFunctionResult();
         }
         /// <summary>
         /// Range form, like SetCellAfterCalculateCanEdit. IsCellHtmlType queries a single cell.
@@ -551,8 +513,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellHtmlType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellHtmlType(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
-            return retVal;
+            return this.ocx.SetCellHtmlType(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
         }
         public virtual bool IsCellHtmlType(int nRow, int nCol)
         {
@@ -560,8 +521,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellHtmlType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellHtmlType(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellHtmlType(nRow, nCol);
         }
         /// <summary>
         /// The page number offset is a short, so offsets beyond plus or minus 32767 cannot be
@@ -581,8 +541,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOffsetPrintPageNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetOffsetPrintPageNumber();
-            return retVal;
+            return this.ocx.GetOffsetPrintPageNumber();
         }
         public virtual bool OnSetRowType()
         {
@@ -590,8 +549,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetRowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetRowType();
-            return retVal;
+            return this.ocx.OnSetRowType();
         }
         /// <summary>
         /// The row range and the 16-bit row-type code are forwarded unchanged. GetRowType reads
@@ -603,8 +561,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetRowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetRowType(nStartRow, nEndRow, nRowType);
-            return retVal;
+            return this.ocx.SetRowType(nStartRow, nEndRow, nRowType);
         }
         public virtual short GetRowType(int nRow)
         {
@@ -612,8 +569,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetRowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetRowType(nRow);
-            return retVal;
+            return this.ocx.GetRowType(nRow);
         }
         public virtual bool OnDeleteRowType()
         {
@@ -621,8 +577,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnDeleteRowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnDeleteRowType();
-            return retVal;
+            return this.ocx.OnDeleteRowType();
         }
         public virtual bool OnDeleteStatRowType()
         {
@@ -630,8 +585,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnDeleteStatRowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnDeleteStatRowType();
-            return retVal;
+            return this.ocx.OnDeleteStatRowType();
         }
         public virtual bool OnSetStatRowType()
         {
@@ -639,8 +593,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetStatRowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetStatRowType();
-            return retVal;
+            return this.ocx.OnSetStatRowType();
         }
         /// <summary>
         /// Tab widths, tab heights and offsets are 16-bit values. The units are whatever the
@@ -652,8 +605,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetLeftTabWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetLeftTabWidth();
-            return retVal;
+            return this.ocx.GetLeftTabWidth();
         }
         public virtual short GetLeftOffsetWidth()
         {
@@ -661,8 +613,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetLeftOffsetWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetLeftOffsetWidth();
-            return retVal;
+            return this.ocx.GetLeftOffsetWidth();
         }
         public virtual void SetLeftTabWidth(short nLeftTabWidth)
         {
@@ -686,8 +637,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetTopTabHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetTopTabHeight();
-            return retVal;
+            return this.ocx.GetTopTabHeight();
         }
         public virtual short GetTopOffsetHeight()
         {
@@ -695,8 +645,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetTopOffsetHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetTopOffsetHeight();
-            return retVal;
+            return this.ocx.GetTopOffsetHeight();
         }
         public virtual void SetTopTabHeight(short nTopTabHeight)
         {
@@ -737,8 +686,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsShowLeftTab", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsShowLeftTab(bDesignMode);
-            return retVal;
+            return this.ocx.IsShowLeftTab(bDesignMode);
         }
         public virtual void SetShowTopTab(bool bDesignMode, bool bShow)
         {
@@ -754,8 +702,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsShowTopTab", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsShowTopTab(bDesignMode);
-            return retVal;
+            return this.ocx.IsShowTopTab(bDesignMode);
         }
         public virtual void SetShowTabPopupMenu(bool bShow)
         {
@@ -771,8 +718,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsShowTabPopupMenu", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsShowTabPopupMenu();
-            return retVal;
+            return this.ocx.IsShowTabPopupMenu();
         }
         /// <summary>
         /// Sets the per-cell flag that decides whether a link in that cell is opened automatically.
@@ -784,8 +730,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellAutoLaunchUrl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellAutoLaunchUrl(nRow, nCol, bLaunch);
-            return retVal;
+            return this.ocx.SetCellAutoLaunchUrl(nRow, nCol, bLaunch);
         }
         public virtual bool IsCellAutoLaunchUrl(int nRow, int nCol)
         {
@@ -793,8 +738,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellAutoLaunchUrl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellAutoLaunchUrl(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellAutoLaunchUrl(nRow, nCol);
         }
         /// <summary>
         /// The bPrinting flag selects whether the printed output or the on-screen view is affected.
@@ -806,8 +750,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetRowHide1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetRowHide1(startRow, endRow, bHide, bPrinting);
-            return retVal;
+            return this.ocx.SetRowHide1(startRow, endRow, bHide, bPrinting);
         }
         public virtual bool IsRowHide1(int nRow, bool bPrinting)
         {
@@ -815,8 +758,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsRowHide1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsRowHide1(nRow, bPrinting);
-            return retVal;
+            return this.ocx.IsRowHide1(nRow, bPrinting);
         }
         public virtual bool OnSetEnterCellScript()
         {
@@ -824,8 +766,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetEnterCellScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetEnterCellScript();
-            return retVal;
+            return this.ocx.OnSetEnterCellScript();
         }
         /// <summary>
         /// The bJScript flag is stored with the script so the component knows which language the
@@ -837,8 +778,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetEnterCellScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetEnterCellScript(nRow, nCol, lpszScript, bJScript);
-            return retVal;
+            return this.ocx.SetEnterCellScript(nRow, nCol, lpszScript, bJScript);
         }
     }
 }

@@ -21,8 +21,7 @@ namespace AxBriviTix {
             // The control's result is returned unchanged, with no check or translation, so a false
             // here means whatever the control meant by it and callers must read it as the
             // control's own success flag.
-            bool returnValue = this.ocx.OnInsertBeforeDBRows();
-            return returnValue;
+            return this.ocx.OnInsertBeforeDBRows();
         }
 
         /// <summary>
@@ -37,8 +36,7 @@ namespace AxBriviTix {
             // The flag is read live from the control each time and is never cached in this
             // wrapper, so it always reflects the latest setting made through
             // SetCalculateCombinationInCells or the control itself.
-            bool returnValue = this.ocx.IsCalculateCombinationInCells();
-            return returnValue;
+            return this.ocx.IsCalculateCombinationInCells();
         }
 
         /// <summary>
@@ -63,8 +61,7 @@ namespace AxBriviTix {
             // The X and Y positions come from two separate calls, so a caller that reads both
             // while the mouse is moving may receive coordinates sampled at slightly different
             // moments.
-            int returnValue = this.ocx.GetMousePosX();
-            return returnValue;
+            return this.ocx.GetMousePosX();
         }
 
         /// <summary>
@@ -76,8 +73,7 @@ namespace AxBriviTix {
             }
             // Read separately from GetMousePosX; see the note there about the two values not being
             // taken together.
-            int returnValue = this.ocx.GetMousePosY();
-            return returnValue;
+            return this.ocx.GetMousePosY();
         }
 
         /// <summary>
@@ -100,8 +96,7 @@ namespace AxBriviTix {
             // Both list strings are passed through untouched; any separator format inside them and
             // any pairing between shown text and actual values is decided by the control, not
             // checked here.
-            bool returnValue = this.ocx.SetCellComboType1(row, col, bCanEditText, bShowButton, bInputValue, szListShowText, szListValue);
-            return returnValue;
+            return this.ocx.SetCellComboType1(row, col, bCanEditText, bShowButton, bInputValue, szListShowText, szListValue);
         }
 
         /// <summary>
@@ -114,8 +109,7 @@ namespace AxBriviTix {
             // The string is passed back exactly as the control returns it; this wrapper adds no
             // null or empty check, so callers must handle whatever the control gives for a cell
             // that has no selection.
-            string returnValue = this.ocx.GetCellComboSelectedActualValue(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellComboSelectedActualValue(nRow, nCol);
         }
 
         /// <summary>
@@ -177,8 +171,7 @@ namespace AxBriviTix {
             // The handle is an int passed as is; the wrapper does not check that it refers to an
             // existing chart object, so a bad handle shows up only through the control's returned
             // flag.
-            bool returnValue = this.ocx.SetChartShowAxis(lObjectHandle, bShowAxis);
-            return returnValue;
+            return this.ocx.SetChartShowAxis(lObjectHandle, bShowAxis);
         }
 
         /// <summary>
@@ -190,8 +183,7 @@ namespace AxBriviTix {
             }
             // The file name is forwarded untouched; path checks and overwrite behaviour belong to
             // the control, and the returned flag is the only sign of success.
-            bool returnValue = this.ocx.WriteToExcelFile1(szExcelFileName);
-            return returnValue;
+            return this.ocx.WriteToExcelFile1(szExcelFileName);
         }
 
         /// <summary>
@@ -214,8 +206,7 @@ namespace AxBriviTix {
             }
             // The URL string is forwarded without validation; the boolean result is the control's
             // own.
-            bool returnValue = this.ocx.LoginWeb(szURL);
-            return returnValue;
+            return this.ocx.LoginWeb(szURL);
         }
 
         /// <summary>
@@ -225,11 +216,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintZoomScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast to double is kept even though the call already yields a number, so
-            // the wrapper's return type stays double whatever numeric type the control hands back;
-            // removing it would tie this signature to the interop type.
-            double returnValue = ((double)(this.ocx.GetPrintZoomScale()));
-            return returnValue;
+            return this.ocx.GetPrintZoomScale();
         }
 
         /// <summary>
@@ -242,8 +229,7 @@ namespace AxBriviTix {
             // Range setters in this class take start and end row and column in that order; the
             // wrapper does not reorder or validate them, so an inverted range reaches the control
             // unchanged.
-            bool returnValue = this.ocx.SetCellNotPrintText(nStartRow, nStartCol, nEndRow, nEndCol, bNotPrint);
-            return returnValue;
+            return this.ocx.SetCellNotPrintText(nStartRow, nStartCol, nEndRow, nEndCol, bNotPrint);
         }
 
         /// <summary>
@@ -253,8 +239,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellNotPrintText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellNotPrintText(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellNotPrintText(nRow, nCol);
         }
 
         /// <summary>
@@ -264,8 +249,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSelectedCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsSelectedCell(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsSelectedCell(nRow, nCol);
         }
 
         /// <summary>
@@ -286,8 +270,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedCursorBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSelectedCursorBkColor();
-            return returnValue;
+            return this.ocx.GetSelectedCursorBkColor();
         }
 
         /// <summary>
@@ -297,8 +280,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetSelectedCursorBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetSelectedCursorBkColor();
-            return returnValue;
+            return this.ocx.OnSetSelectedCursorBkColor();
         }
 
         /// <summary>
@@ -320,8 +302,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAfterCalculateScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetAfterCalculateScript();
-            return returnValue;
+            return this.ocx.GetAfterCalculateScript();
         }
 
         /// <summary>
@@ -333,8 +314,7 @@ namespace AxBriviTix {
             }
             // Read separately from the script text, so a change made between the two reads could
             // pair a script with another type code.
-            short returnValue = this.ocx.GetAfterCalculateScriptType();
-            return returnValue;
+            return this.ocx.GetAfterCalculateScriptType();
         }
 
         /// <summary>
@@ -344,8 +324,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetAfterCalculateScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetAfterCalculateScript();
-            return returnValue;
+            return this.ocx.OnSetAfterCalculateScript();
         }
 
         /// <summary>
@@ -355,8 +334,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowNoPrintButtonToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsShowNoPrintButtonToolBar();
-            return returnValue;
+            return this.ocx.IsShowNoPrintButtonToolBar();
         }
 
         /// <summary>
@@ -378,8 +356,7 @@ namespace AxBriviTix {
             }
             // Script text and type code are set together for the whole range; the per-cell getters
             // below read them back one cell at a time.
-            bool returnValue = this.ocx.SetCellModifiedRunScript(nStartRow, nStartCol, nEndRow, nEndCol, lpszScript, cScriptType);
-            return returnValue;
+            return this.ocx.SetCellModifiedRunScript(nStartRow, nStartCol, nEndRow, nEndCol, lpszScript, cScriptType);
         }
 
         /// <summary>
@@ -389,8 +366,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellModifiedRunScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCellModifiedRunScript(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellModifiedRunScript(nRow, nCol);
         }
 
         /// <summary>
@@ -402,8 +378,7 @@ namespace AxBriviTix {
             }
             // As with the after-calculate script, text and type come from two separate calls for
             // the same cell.
-            short returnValue = this.ocx.GetCellModifiedRunScriptType(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellModifiedRunScriptType(nRow, nCol);
         }
 
         /// <summary>
@@ -413,8 +388,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetCellModifiedRunScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellModifiedRunScript();
-            return returnValue;
+            return this.ocx.OnSetCellModifiedRunScript();
         }
 
         /// <summary>
@@ -424,8 +398,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellCheckBoxCanNotEditText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellCheckBoxCanNotEditText(row, col, bCanNotEditText);
-            return returnValue;
+            return this.ocx.SetCellCheckBoxCanNotEditText(row, col, bCanNotEditText);
         }
 
         /// <summary>
@@ -435,8 +408,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellCheckBoxCanNotEditText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetCellCheckBoxCanNotEditText(row, col);
-            return returnValue;
+            return this.ocx.GetCellCheckBoxCanNotEditText(row, col);
         }
 
         /// <summary>
@@ -448,8 +420,7 @@ namespace AxBriviTix {
             }
             // The limit is a short, so any value above 32767 cannot be passed through this wrapper
             // at all.
-            bool returnValue = this.ocx.SetCellEditMaxInputNumber(nStartRow, nStartCol, nEndRow, nEndCol, nMaxInputNumber);
-            return returnValue;
+            return this.ocx.SetCellEditMaxInputNumber(nStartRow, nStartCol, nEndRow, nEndCol, nMaxInputNumber);
         }
 
         /// <summary>
@@ -459,8 +430,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellEditMaxInputNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellEditMaxInputNumber(row, col);
-            return returnValue;
+            return this.ocx.GetCellEditMaxInputNumber(row, col);
         }
 
         /// <summary>
@@ -470,8 +440,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetCellEditMaxInputNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellEditMaxInputNumber();
-            return returnValue;
+            return this.ocx.OnSetCellEditMaxInputNumber();
         }
 
         /// <summary>
@@ -493,8 +462,7 @@ namespace AxBriviTix {
             }
             // The tip text is applied to the whole range in one call; GetCellPopupTip reads it
             // back per cell.
-            bool returnValue = this.ocx.SetCellPopupTip(nStartRow, nStartCol, nEndRow, nEndCol, lpszTip);
-            return returnValue;
+            return this.ocx.SetCellPopupTip(nStartRow, nStartCol, nEndRow, nEndCol, lpszTip);
         }
 
         /// <summary>
@@ -504,8 +472,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellPopupTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCellPopupTip(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellPopupTip(nRow, nCol);
         }
 
         /// <summary>
@@ -515,8 +482,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetCellPopupTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellPopupTip();
-            return returnValue;
+            return this.ocx.OnSetCellPopupTip();
         }
 
         /// <summary>
@@ -550,8 +516,7 @@ namespace AxBriviTix {
             }
             // Clears for a range, while GetCellStatDefine and SetCellStatDefine work on one cell
             // at a time.
-            bool returnValue = this.ocx.ClearCellStatDefine(nStartRow, nStartCol, nEndRow, nEndCol);
-            return returnValue;
+            return this.ocx.ClearCellStatDefine(nStartRow, nStartCol, nEndRow, nEndCol);
         }
 
         /// <summary>
@@ -561,8 +526,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellStatDefine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCellStatDefine(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellStatDefine(nRow, nCol);
         }
 
         /// <summary>
@@ -572,8 +536,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellStatDefine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellStatDefine(nRow, nCol, lpszCellStatDefine);
-            return returnValue;
+            return this.ocx.SetCellStatDefine(nRow, nCol, lpszCellStatDefine);
         }
 
         /// <summary>
@@ -585,8 +548,7 @@ namespace AxBriviTix {
             }
             // The span getters return short, so spans are bounded by that type; each side is a
             // separate call.
-            short returnValue = this.ocx.GetCellLeftSpan(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellLeftSpan(nRow, nCol);
         }
 
         /// <summary>
@@ -596,8 +558,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellRightSpan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellRightSpan(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellRightSpan(nRow, nCol);
         }
 
         /// <summary>
@@ -607,8 +568,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTopSpan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellTopSpan(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellTopSpan(nRow, nCol);
         }
 
         /// <summary>
@@ -618,8 +578,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellBottomSpan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellBottomSpan(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellBottomSpan(nRow, nCol);
         }
 
         /// <summary>
@@ -629,8 +588,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellRowSpan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellRowSpan(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellRowSpan(nRow, nCol);
         }
 
         /// <summary>
@@ -640,8 +598,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellColSpan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetCellColSpan(nRow, nCol);
-            return returnValue;
+            return this.ocx.GetCellColSpan(nRow, nCol);
         }
 
         /// <summary>
@@ -651,8 +608,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSysGridLineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSysGridLineColor();
-            return returnValue;
+            return this.ocx.GetSysGridLineColor();
         }
 
         /// <summary>
@@ -662,8 +618,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSysGridLineType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetSysGridLineType();
-            return returnValue;
+            return this.ocx.GetSysGridLineType();
         }
 
         /// <summary>
@@ -673,8 +628,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GenerateStatScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GenerateStatScript();
-            return returnValue;
+            return this.ocx.GenerateStatScript();
         }
 
         /// <summary>
@@ -694,8 +648,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintPageHorzCenter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsPrintPageHorzCenter();
-            return returnValue;
+            return this.ocx.IsPrintPageHorzCenter();
         }
 
         /// <summary>
@@ -707,8 +660,7 @@ namespace AxBriviTix {
             }
             // The short result is returned unchanged; what its value counts is defined by the
             // control.
-            short returnValue = this.ocx.ReplaceDatCollectionScript(szSourceStr, szDestStr);
-            return returnValue;
+            return this.ocx.ReplaceDatCollectionScript(szSourceStr, szDestStr);
         }
 
         /// <summary>
@@ -742,8 +694,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnFileNew", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnFileNew();
-            return returnValue;
+            return this.ocx.OnFileNew();
         }
 
         /// <summary>
@@ -754,8 +705,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The script type is a short code forwarded unchanged alongside the text.
-            bool returnValue = this.ocx.SetCellScript(row, col, szScript, nScriptType);
-            return returnValue;
+            return this.ocx.SetCellScript(row, col, szScript, nScriptType);
         }
 
         /// <summary>
@@ -765,8 +715,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCellScript(row, col);
-            return returnValue;
+            return this.ocx.GetCellScript(row, col);
         }
 
         /// <summary>
@@ -776,8 +725,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetCellScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellScript();
-            return returnValue;
+            return this.ocx.OnSetCellScript();
         }
 
         /// <summary>
@@ -799,8 +747,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPageOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetPageOrder(nPageOrder);
-            return returnValue;
+            return this.ocx.SetPageOrder(nPageOrder);
         }
 
         /// <summary>
@@ -810,8 +757,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPageOrder();
-            return returnValue;
+            return this.ocx.GetPageOrder();
         }
 
         /// <summary>
@@ -821,8 +767,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSheetName();
-            return returnValue;
+            return this.ocx.GetSheetName();
         }
 
         /// <summary>
@@ -832,8 +777,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnFindReplace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnFindReplace();
-            return returnValue;
+            return this.ocx.OnFindReplace();
         }
 
         /// <summary>
@@ -845,8 +789,7 @@ namespace AxBriviTix {
             }
             // All nine arguments are forwarded in declared order; several are shorts and bools
             // that are easy to transpose, and the wrapper cannot detect that.
-            bool returnValue = this.ocx.FindReplace(bSearchEntireCells, bSearchBackwards, bMatchCase, strSearchFor, strReplaceWith, strSearchRange, nSearchIn, nSearchDirection, nReplaceFlag);
-            return returnValue;
+            return this.ocx.FindReplace(bSearchEntireCells, bSearchBackwards, bMatchCase, strSearchFor, strReplaceWith, strSearchRange, nSearchIn, nSearchDirection, nReplaceFlag);
         }
 
         /// <summary>
@@ -880,8 +823,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellShrinkFontSizeToFitCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellShrinkFontSizeToFitCell(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
-            return returnValue;
+            return this.ocx.SetCellShrinkFontSizeToFitCell(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
         }
 
         /// <summary>
@@ -891,8 +833,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetCellShrinkFontSizeToFitCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnSetCellShrinkFontSizeToFitCell(bSet);
-            return returnValue;
+            return this.ocx.OnSetCellShrinkFontSizeToFitCell(bSet);
         }
 
         /// <summary>
@@ -902,8 +843,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellShrinkFontSizeToFitCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellShrinkFontSizeToFitCell(nRow, nCol);
-            return returnValue;
+            return this.ocx.IsCellShrinkFontSizeToFitCell(nRow, nCol);
         }
 
         /// <summary>
@@ -913,8 +853,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnCellDataDefineWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OnCellDataDefineWizard(nIndex);
-            return returnValue;
+            return this.ocx.OnCellDataDefineWizard(nIndex);
         }
 
         /// <summary>
@@ -925,8 +864,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellDataDefine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The property string is passed as is for the whole range.
-            bool returnValue = this.ocx.SetCellDataDefine(nStartRow, nStartCol, nEndRow, nEndCol, strProperty);
-            return returnValue;
+            return this.ocx.SetCellDataDefine(nStartRow, nStartCol, nEndRow, nEndCol, strProperty);
         }
 
         /// <summary>
@@ -948,8 +886,7 @@ namespace AxBriviTix {
             }
             // The value is always passed as a string; any conversion to a number is left to the
             // control.
-            bool returnValue = this.ocx.SetCellValue(row, col, cellValue);
-            return returnValue;
+            return this.ocx.SetCellValue(row, col, cellValue);
         }
 
         /// <summary>
@@ -961,8 +898,7 @@ namespace AxBriviTix {
             }
             // The control's result is returned unchanged; the wrapper performs no calculation of
             // its own.
-            bool returnValue = this.ocx.Calculate();
-            return returnValue;
+            return this.ocx.Calculate();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace AxBriviTix
             }
             // Arguments go to the control exactly as given, with no range, null or empty checks at
             // this level.
-            bool retVal = this.ocx.ADO_SetFieldLongValue1(lDBHandle, lpFieldName, lValue);
-            return retVal;
+            return this.ocx.ADO_SetFieldLongValue1(lDBHandle, lpFieldName, lValue);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetFieldLongValue2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_SetFieldLongValue2(lDBHandle, nIndex, lValue);
-            return retVal;
+            return this.ocx.ADO_SetFieldLongValue2(lDBHandle, nIndex, lValue);
         }
 
         /// <summary>
@@ -49,8 +47,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetFieldDoubleValue1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_SetFieldDoubleValue1(lDBHandle, lpFieldName, dValue);
-            return retVal;
+            return this.ocx.ADO_SetFieldDoubleValue1(lDBHandle, lpFieldName, dValue);
         }
 
         /// <summary>
@@ -62,8 +59,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetFieldDoubleValue2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_SetFieldDoubleValue2(lDBHandle, nIndex, dValue);
-            return retVal;
+            return this.ocx.ADO_SetFieldDoubleValue2(lDBHandle, nIndex, dValue);
         }
 
         /// <summary>
@@ -75,8 +71,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetFieldStringValue1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_SetFieldStringValue1(lDBHandle, lpFieldName, lpValue);
-            return retVal;
+            return this.ocx.ADO_SetFieldStringValue1(lDBHandle, lpFieldName, lpValue);
         }
 
         /// <summary>
@@ -88,8 +83,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_SetFieldStringValue2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_SetFieldStringValue2(lDBHandle, nIndex, lpValue);
-            return retVal;
+            return this.ocx.ADO_SetFieldStringValue2(lDBHandle, nIndex, lpValue);
         }
 
         /// <summary>
@@ -114,8 +108,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_Update", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_Update(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_Update(lDBHandle);
         }
 
         /// <summary>
@@ -139,8 +132,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_AddNew", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_AddNew(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_AddNew(lDBHandle);
         }
 
         /// <summary>
@@ -152,8 +144,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_Delete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_Delete(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_Delete(lDBHandle);
         }
 
         /// <summary>
@@ -165,8 +156,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_QueryTables", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_QueryTables(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_QueryTables(lDBHandle);
         }
 
         /// <summary>
@@ -178,8 +168,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_QueryColumns", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_QueryColumns(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_QueryColumns(lDBHandle);
         }
 
         /// <summary>
@@ -192,8 +181,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_Find", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_Find(lDBHandle, lpFind, nSearchDirection);
-            return retVal;
+            return this.ocx.ADO_Find(lDBHandle, lpFind, nSearchDirection);
         }
 
         /// <summary>
@@ -206,8 +194,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_FindFirst", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_FindFirst(lDBHandle, lpFind);
-            return retVal;
+            return this.ocx.ADO_FindFirst(lDBHandle, lpFind);
         }
 
         /// <summary>
@@ -219,8 +206,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_FindNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_FindNext(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_FindNext(lDBHandle);
         }
 
         /// <summary>
@@ -233,8 +219,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellUserStringValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellUserStringValue(nStartRow, nStartCol, nEndRow, nEndCol, lpValue);
-            return retVal;
+            return this.ocx.SetCellUserStringValue(nStartRow, nStartCol, nEndRow, nEndCol, lpValue);
         }
 
         /// <summary>
@@ -246,8 +231,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellUserStringValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCellUserStringValue(nRow, nCol);
-            return retVal;
+            return this.ocx.GetCellUserStringValue(nRow, nCol);
         }
 
         /// <summary>
@@ -260,8 +244,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellUserStringValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetCellUserStringValue();
-            return retVal;
+            return this.ocx.OnSetCellUserStringValue();
         }
 
         /// <summary>
@@ -274,8 +257,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellCheckBoxValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetCellCheckBoxValue(row, col);
-            return retVal;
+            return this.ocx.GetCellCheckBoxValue(row, col);
         }
 
         /// <summary>
@@ -288,8 +270,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellComboCurSel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCellComboCurSel(row, col);
-            return retVal;
+            return this.ocx.GetCellComboCurSel(row, col);
         }
 
         /// <summary>
@@ -326,8 +307,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsAllowRowResizing", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAllowRowResizing();
-            return retVal;
+            return this.ocx.IsAllowRowResizing();
         }
 
         /// <summary>
@@ -339,8 +319,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsAllowColResizing", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAllowColResizing();
-            return retVal;
+            return this.ocx.IsAllowColResizing();
         }
 
         /// <summary>
@@ -352,8 +331,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("RefreshAllObjectData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RefreshAllObjectData();
-            return retVal;
+            return this.ocx.RefreshAllObjectData();
         }
 
         /// <summary>
@@ -365,8 +343,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetFormLoadScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetFormLoadScript();
-            return retVal;
+            return this.ocx.OnSetFormLoadScript();
         }
 
         /// <summary>
@@ -379,8 +356,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetFontNegativeSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetFontNegativeSize(lFontSize);
-            return retVal;
+            return this.ocx.GetFontNegativeSize(lFontSize);
         }
 
         /// <summary>
@@ -393,8 +369,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("AttachOtherFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AttachOtherFile(szFileName, nOpenFileType, bReadFromHttp);
-            return retVal;
+            return this.ocx.AttachOtherFile(szFileName, nOpenFileType, bReadFromHttp);
         }
 
         /// <summary>
@@ -407,8 +382,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOtherFileCellValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetOtherFileCellValue(nRow, nCol);
-            return retVal;
+            return this.ocx.GetOtherFileCellValue(nRow, nCol);
         }
 
         /// <summary>
@@ -420,8 +394,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOtherFileCellFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetOtherFileCellFormula(nRow, nCol);
-            return retVal;
+            return this.ocx.GetOtherFileCellFormula(nRow, nCol);
         }
 
         /// <summary>
@@ -433,8 +406,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetOtherFileCellUserValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetOtherFileCellUserValue(nRow, nCol);
-            return retVal;
+            return this.ocx.GetOtherFileCellUserValue(nRow, nCol);
         }
 
         /// <summary>
@@ -446,8 +418,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentURL", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurrentURL();
-            return retVal;
+            return this.ocx.GetCurrentURL();
         }
 
         /// <summary>
@@ -459,8 +430,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetAbsoluteURL", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAbsoluteURL(szURL);
-            return retVal;
+            return this.ocx.GetAbsoluteURL(szURL);
         }
 
         /// <summary>
@@ -472,8 +442,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OpenExcelFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenExcelFile(szFileName, nSheetIndex);
-            return retVal;
+            return this.ocx.OpenExcelFile(szFileName, nSheetIndex);
         }
 
         /// <summary>
@@ -485,8 +454,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("TransferExcelToXMLFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.TransferExcelToXMLFile(szExcelFileName, szXMLFileName);
-            return retVal;
+            return this.ocx.TransferExcelToXMLFile(szExcelFileName, szXMLFileName);
         }
 
         /// <summary>
@@ -499,8 +467,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ReadHttpContent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ReadHttpContent(szURL, szOutPutFileName);
-            return retVal;
+            return this.ocx.ReadHttpContent(szURL, szOutPutFileName);
         }
 
         /// <summary>
@@ -513,8 +480,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("WriteToExcelFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.WriteToExcelFile(szExcelFileName);
-            return retVal;
+            return this.ocx.WriteToExcelFile(szExcelFileName);
         }
 
         /// <summary>
@@ -526,8 +492,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSaveAsExcelFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSaveAsExcelFile();
-            return retVal;
+            return this.ocx.OnSaveAsExcelFile();
         }
 
         /// <summary>
@@ -539,8 +504,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnStatWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnStatWizard();
-            return retVal;
+            return this.ocx.OnStatWizard();
         }
 
         /// <summary>
@@ -576,8 +540,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsAutoJumpNextRowCol", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsAutoJumpNextRowCol();
-            return retVal;
+            return this.ocx.IsAutoJumpNextRowCol();
         }
 
         /// <summary>
@@ -590,8 +553,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("AutoSizeCol", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AutoSizeCol(nStartCol, nEndCol, bAutoAllSize);
-            return retVal;
+            return this.ocx.AutoSizeCol(nStartCol, nEndCol, bAutoAllSize);
         }
 
         /// <summary>
@@ -604,8 +566,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("BindCellDatabaseField", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.BindCellDatabaseField(nRow, nCol, szTableName, szFieldName, type, bMainRec);
-            return retVal;
+            return this.ocx.BindCellDatabaseField(nRow, nCol, szTableName, szFieldName, type, bMainRec);
         }
 
         /// <summary>
@@ -617,8 +578,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSelectFields", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSelectFields();
-            return retVal;
+            return this.ocx.OnSelectFields();
         }
 
         /// <summary>
@@ -630,8 +590,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ReadSQLXMLData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ReadSQLXMLData(szDataFileName);
-            return retVal;
+            return this.ocx.ReadSQLXMLData(szDataFileName);
         }
 
         /// <summary>
@@ -643,8 +602,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ReadHttpSQLXMLData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ReadHttpSQLXMLData(szURL);
-            return retVal;
+            return this.ocx.ReadHttpSQLXMLData(szURL);
         }
 
         /// <summary>
@@ -657,8 +615,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellLeftSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellLeftSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
-            return retVal;
+            return this.ocx.SetCellLeftSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
         }
 
         /// <summary>
@@ -670,8 +627,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellRightSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellRightSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
-            return retVal;
+            return this.ocx.SetCellRightSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
         }
 
         /// <summary>
@@ -683,8 +639,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellTopSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellTopSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
-            return retVal;
+            return this.ocx.SetCellTopSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
         }
 
         /// <summary>
@@ -696,8 +651,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellBottomSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellBottomSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
-            return retVal;
+            return this.ocx.SetCellBottomSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
         }
 
         /// <summary>
@@ -710,8 +664,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellRowSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellRowSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
-            return retVal;
+            return this.ocx.SetCellRowSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
         }
 
         /// <summary>
@@ -723,8 +676,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellColSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellColSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
-            return retVal;
+            return this.ocx.SetCellColSpan(nStartRow, nStartCol, nEndRow, nEndCol, nSpan);
         }
 
         /// <summary>
@@ -736,8 +688,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetChartDataArea1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetChartDataArea1(szDataArea);
-            return retVal;
+            return this.ocx.SetChartDataArea1(szDataArea);
         }
 
         /// <summary>
@@ -749,8 +700,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnSetCellTextSpan", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetCellTextSpan();
-            return retVal;
+            return this.ocx.OnSetCellTextSpan();
         }
 
         /// <summary>
@@ -763,8 +713,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellUserValueRow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCellUserValueRow(lUserValue);
-            return retVal;
+            return this.ocx.GetCellUserValueRow(lUserValue);
         }
 
         /// <summary>
@@ -776,8 +725,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetCellUserValueCol", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCellUserValueCol(lUserValue);
-            return retVal;
+            return this.ocx.GetCellUserValueCol(lUserValue);
         }
 
         /// <summary>
@@ -789,8 +737,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SaveDataAsZipText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.SaveDataAsZipText();
-            return retVal;
+            return this.ocx.SaveDataAsZipText();
         }
 
         /// <summary>
@@ -802,8 +749,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ReadHttpFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ReadHttpFile(szURL);
-            return retVal;
+            return this.ocx.ReadHttpFile(szURL);
         }
 
         /// <summary>
@@ -815,8 +761,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_SaveFormToDatabase", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_SaveFormToDatabase(lDBHandle, szSQL);
-            return retVal;
+            return this.ocx.ADO_SaveFormToDatabase(lDBHandle, szSQL);
         }
 
         /// <summary>
@@ -828,8 +773,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_ReadFormFromDatabase", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_ReadFormFromDatabase(lDBHandle, szFieldName);
-            return retVal;
+            return this.ocx.ADO_ReadFormFromDatabase(lDBHandle, szFieldName);
         }
 
         /// <summary>
@@ -841,8 +785,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("OnDataBindCellColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnDataBindCellColor();
-            return retVal;
+            return this.ocx.OnDataBindCellColor();
         }
 
         /// <summary>
@@ -854,8 +797,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_UpdateFormToDatabase", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ADO_UpdateFormToDatabase(lDBHandle, szSQL, szFieldName);
-            return retVal;
+            return this.ocx.ADO_UpdateFormToDatabase(lDBHandle, szSQL, szFieldName);
         }
 
         /// <summary>
@@ -867,8 +809,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellColorScript", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellColorScript(nStartRow, nStartCol, nEndRow, nEndCol, lpScript);
-            return retVal;
+            return this.ocx.SetCellColorScript(nStartRow, nStartCol, nEndRow, nEndCol, lpScript);
         }
 
         /// <summary>
@@ -881,8 +822,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_BeginTransaction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ADO_BeginTransaction(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_BeginTransaction(lDBHandle);
         }
 
         /// <summary>
@@ -894,8 +834,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_CommitTransaction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ADO_CommitTransaction(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_CommitTransaction(lDBHandle);
         }
 
         /// <summary>
@@ -907,8 +846,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ADO_RollbackTransaction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ADO_RollbackTransaction(lDBHandle);
-            return retVal;
+            return this.ocx.ADO_RollbackTransaction(lDBHandle);
         }
 
         /// <summary>
@@ -920,8 +858,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetPageFooterRows", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPageFooterRows(nRows);
-            return retVal;
+            return this.ocx.SetPageFooterRows(nRows);
         }
 
         /// <summary>
@@ -933,8 +870,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("GetPageFooterRows", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPageFooterRows();
-            return retVal;
+            return this.ocx.GetPageFooterRows();
         }
 
         /// <summary>
@@ -946,8 +882,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetPagePreFooterRows", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPagePreFooterRows(nRows);
-            return retVal;
+            return this.ocx.SetPagePreFooterRows(nRows);
         }
 
         /// <summary>
@@ -959,8 +894,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellKeyNotFocus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellKeyNotFocus(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
-            return retVal;
+            return this.ocx.SetCellKeyNotFocus(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
         }
 
         /// <summary>
@@ -972,8 +906,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("IsCellKeyNotFocus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellKeyNotFocus(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellKeyNotFocus(nRow, nCol);
         }
 
         /// <summary>
@@ -986,8 +919,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellImage(nRow, nCol, szFileName, nSizeFlag);
-            return retVal;
+            return this.ocx.SetCellImage(nRow, nCol, szFileName, nSizeFlag);
         }
 
         /// <summary>
@@ -999,8 +931,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("InsertImageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InsertImageFile(bPositionInCell);
-            return retVal;
+            return this.ocx.InsertImageFile(bPositionInCell);
         }
 
         /// <summary>
@@ -1013,8 +944,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("CreateImageObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CreateImageObject(bOriginalSize, szFileName, nStartRow, nStartCol, nEndRow, nEndCol);
-            return retVal;
+            return this.ocx.CreateImageObject(bOriginalSize, szFileName, nStartRow, nStartCol, nEndRow, nEndCol);
         }
 
         /// <summary>
@@ -1026,8 +956,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("ReadHttpXMLFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ReadHttpXMLFile(szURL);
-            return retVal;
+            return this.ocx.ReadHttpXMLFile(szURL);
         }
 
         /// <summary>
@@ -1039,8 +968,7 @@ namespace AxBriviTix
             {
                 throw new AxHost.InvalidActiveXStateException("SetCellShape3D", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellShape3D(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
-            return retVal;
+            return this.ocx.SetCellShape3D(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
         }
     }
 }

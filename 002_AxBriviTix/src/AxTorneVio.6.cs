@@ -17,8 +17,7 @@ namespace AxBriviTix {
             }
             // The bool from the control is returned as is. A false result is never turned into an
             // exception, so callers must test it themselves.
-            bool retVal = this.ocx.SetCellComboType(row, col, bCanEditText, bShowButton, szListText);
-            return retVal;
+            return this.ocx.SetCellComboType(row, col, bCanEditText, bShowButton, szListText);
         }
 
         /// <summary>
@@ -30,8 +29,7 @@ namespace AxBriviTix {
             }
             // nDateTimeType and szTime go straight to the control. The wrapper neither validates
             // nor converts them.
-            bool retVal = this.ocx.SetCellDateTimeType(row, col, nDateTimeType, szTime);
-            return retVal;
+            return this.ocx.SetCellDateTimeType(row, col, nDateTimeType, szTime);
         }
 
         /// <summary>
@@ -41,8 +39,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellNormalType(row, col);
-            return retVal;
+            return this.ocx.SetCellNormalType(row, col);
         }
 
         /// <summary>
@@ -52,8 +49,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellNumericType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellNumericType(row, col);
-            return retVal;
+            return this.ocx.SetCellNumericType(row, col);
         }
 
         /// <summary>
@@ -65,8 +61,7 @@ namespace AxBriviTix {
             }
             // This blocks until the control's own print setup handling returns. The result reports
             // only what the control returned.
-            bool retVal = this.ocx.OnPrintSetup();
-            return retVal;
+            return this.ocx.OnPrintSetup();
         }
 
         /// <summary>
@@ -79,8 +74,7 @@ namespace AxBriviTix {
             // The file name is forwarded unchanged. The wrapper does not check the path, so a save
             // or write failure shows up only as the returned bool, unless the control raises an
             // error itself.
-            bool retVal = this.ocx.SaveFileAsXML(szFileName);
-            return retVal;
+            return this.ocx.SaveFileAsXML(szFileName);
         }
 
         /// <summary>
@@ -92,8 +86,7 @@ namespace AxBriviTix {
             }
             // As with saving, the path is not checked here. A false return is the only failure
             // signal the wrapper adds.
-            bool retVal = this.ocx.OpenXMLFile(szFileName);
-            return retVal;
+            return this.ocx.OpenXMLFile(szFileName);
         }
 
         /// <summary>
@@ -105,8 +98,7 @@ namespace AxBriviTix {
             }
             // The string is returned exactly as the control produced it. This wrapper adds no null
             // or empty handling.
-            string retVal = this.ocx.SaveDataAsString();
-            return retVal;
+            return this.ocx.SaveDataAsString();
         }
 
         /// <summary>
@@ -118,8 +110,7 @@ namespace AxBriviTix {
             }
             // szData is passed through unchanged, so text from SaveDataAsString can be handed back
             // here. Whether the round trip is lossless depends only on the control.
-            bool retVal = this.ocx.ReadDataFromString(szData);
-            return retVal;
+            return this.ocx.ReadDataFromString(szData);
         }
 
         /// <summary>
@@ -131,8 +122,7 @@ namespace AxBriviTix {
             }
             // nFixedRows is forwarded without a range check. Zero, negative or oversized values
             // are left to the control.
-            bool retVal = this.ocx.SetRowLabel(nFixedRows);
-            return retVal;
+            return this.ocx.SetRowLabel(nFixedRows);
         }
 
         /// <summary>
@@ -144,8 +134,7 @@ namespace AxBriviTix {
             }
             // The arguments are forwarded unchanged and nothing is stored on this side. The result
             // is the control's own return.
-            bool retVal = this.ocx.Login(szUser, szSerialNumber, szServerDNS);
-            return retVal;
+            return this.ocx.Login(szUser, szSerialNumber, szServerDNS);
         }
 
         /// <summary>
@@ -156,8 +145,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetColLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nFixedCols is forwarded without a range check, as in SetRowLabel.
-            bool retVal = this.ocx.SetColLabel(nFixedCols);
-            return retVal;
+            return this.ocx.SetColLabel(nFixedCols);
         }
 
         /// <summary>
@@ -167,8 +155,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRowLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetRowLabel();
-            return retVal;
+            return this.ocx.GetRowLabel();
         }
 
         /// <summary>
@@ -178,8 +165,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetColLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetColLabel();
-            return retVal;
+            return this.ocx.GetColLabel();
         }
 
         /// <summary>
@@ -203,8 +189,7 @@ namespace AxBriviTix {
             }
             // The path is forwarded unchanged, and the bool is the only success indicator this
             // wrapper gives.
-            bool retVal = this.ocx.ExportUserFunctions(szFileName);
-            return retVal;
+            return this.ocx.ExportUserFunctions(szFileName);
         }
 
         /// <summary>
@@ -216,8 +201,7 @@ namespace AxBriviTix {
             }
             // The path is forwarded unchanged. A false return means the import was not accepted by
             // the control.
-            bool retVal = this.ocx.ImportUserFunctions(szFileName);
-            return retVal;
+            return this.ocx.ImportUserFunctions(szFileName);
         }
 
         /// <summary>
@@ -229,8 +213,7 @@ namespace AxBriviTix {
             }
             // nMaxRows is not checked against the current data. How shrinking or a non-positive
             // value is handled is up to the control.
-            bool retVal = this.ocx.SetMaxRows(nMaxRows);
-            return retVal;
+            return this.ocx.SetMaxRows(nMaxRows);
         }
 
         /// <summary>
@@ -241,8 +224,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMaxCols", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nMaxCols is not checked here, as in SetMaxRows.
-            bool retVal = this.ocx.SetMaxCols(nMaxCols);
-            return retVal;
+            return this.ocx.SetMaxCols(nMaxCols);
         }
 
         /// <summary>
@@ -276,8 +258,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFuncStringParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nParamIndex is a short and is forwarded without a range check.
-            string retVal = this.ocx.GetFuncStringParam(nParamIndex);
-            return retVal;
+            return this.ocx.GetFuncStringParam(nParamIndex);
         }
 
         /// <summary>
@@ -289,8 +270,7 @@ namespace AxBriviTix {
             }
             // The value is passed through the explicit cast unchanged. nParamIndex is forwarded as
             // given; the wrapper checks no range.
-            double retVal = ((double)(this.ocx.GetFuncDoubleParam(nParamIndex)));
-            return retVal;
+            return this.ocx.GetFuncDoubleParam(nParamIndex);
         }
 
         /// <summary>
@@ -314,8 +294,7 @@ namespace AxBriviTix {
             }
             // The count is returned as a short, the same type that DeleteHeadFootItem and
             // FindHeadFootIndex use for indexes.
-            short retVal = this.ocx.GetHeadFootCounts();
-            return retVal;
+            return this.ocx.GetHeadFootCounts();
         }
 
         /// <summary>
@@ -327,8 +306,7 @@ namespace AxBriviTix {
             }
             // nIndex is not range-checked here. A false return is the only sign that nothing was
             // deleted.
-            bool retVal = this.ocx.DeleteHeadFootItem(nIndex);
-            return retVal;
+            return this.ocx.DeleteHeadFootItem(nIndex);
         }
 
         /// <summary>
@@ -340,8 +318,7 @@ namespace AxBriviTix {
             }
             // The index is returned unchanged. Any "not found" value is whatever the control
             // returns.
-            short retVal = this.ocx.FindHeadFootIndex(szValue);
-            return retVal;
+            return this.ocx.FindHeadFootIndex(szValue);
         }
 
         /// <summary>
@@ -364,8 +341,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintHeaderTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nFlag picks the section and is forwarded without validation.
-            string retVal = this.ocx.GetPrintHeaderTitle(nFlag);
-            return retVal;
+            return this.ocx.GetPrintHeaderTitle(nFlag);
         }
 
         /// <summary>
@@ -387,8 +363,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintFooterTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nFlag is forwarded without validation, as in GetPrintHeaderTitle.
-            string retVal = this.ocx.GetPrintFooterTitle(nFlag);
-            return retVal;
+            return this.ocx.GetPrintFooterTitle(nFlag);
         }
 
         /// <summary>
@@ -462,8 +437,7 @@ namespace AxBriviTix {
             }
             // The getter returns the same short type the setter takes, so a read value can be
             // written back unchanged.
-            short retVal = this.ocx.GetPrintTopMargin();
-            return retVal;
+            return this.ocx.GetPrintTopMargin();
         }
 
         /// <summary>
@@ -473,8 +447,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintBottomMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPrintBottomMargin();
-            return retVal;
+            return this.ocx.GetPrintBottomMargin();
         }
 
         /// <summary>
@@ -484,8 +457,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintLeftMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPrintLeftMargin();
-            return retVal;
+            return this.ocx.GetPrintLeftMargin();
         }
 
         /// <summary>
@@ -495,8 +467,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintRightMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPrintRightMargin();
-            return retVal;
+            return this.ocx.GetPrintRightMargin();
         }
 
         /// <summary>
@@ -506,8 +477,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintHeaderMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPrintHeaderMargin();
-            return retVal;
+            return this.ocx.GetPrintHeaderMargin();
         }
 
         /// <summary>
@@ -517,8 +487,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintFooterMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPrintFooterMargin();
-            return retVal;
+            return this.ocx.GetPrintFooterMargin();
         }
 
         /// <summary>
@@ -530,8 +499,7 @@ namespace AxBriviTix {
             }
             // lFontSize and the style flags are forwarded unchanged. A false return signals that
             // the control rejected the font.
-            bool retVal = this.ocx.SetPrintLeftHeaderFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return retVal;
+            return this.ocx.SetPrintLeftHeaderFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
 
         /// <summary>
@@ -541,8 +509,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintCenterHeaderFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPrintCenterHeaderFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return retVal;
+            return this.ocx.SetPrintCenterHeaderFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
 
         /// <summary>
@@ -552,8 +519,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintRightHeaderFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPrintRightHeaderFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return retVal;
+            return this.ocx.SetPrintRightHeaderFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
 
         /// <summary>
@@ -563,8 +529,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintLeftFooterFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPrintLeftFooterFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return retVal;
+            return this.ocx.SetPrintLeftFooterFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
 
         /// <summary>
@@ -574,8 +539,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintCenterFooterFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPrintCenterFooterFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return retVal;
+            return this.ocx.SetPrintCenterFooterFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
 
         /// <summary>
@@ -585,8 +549,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintRightFooterFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPrintRightFooterFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
-            return retVal;
+            return this.ocx.SetPrintRightFooterFont(szFontName, lFontSize, bBold, bUnderLine, bItalic);
         }
 
         /// <summary>
@@ -620,8 +583,7 @@ namespace AxBriviTix {
             }
             // The four row numbers are forwarded unchanged. The wrapper checks neither their order
             // nor that the source range lies inside the sheet.
-            bool retVal = this.ocx.InsertFormatRows(nInsertAfterRow, nInsertRows, nSameAsStartRow, nSameAsEndRow);
-            return retVal;
+            return this.ocx.InsertFormatRows(nInsertAfterRow, nInsertRows, nSameAsStartRow, nSameAsEndRow);
         }
 
         /// <summary>
@@ -632,8 +594,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertFormatCols", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The column numbers are forwarded unchanged, as in InsertFormatRows.
-            bool retVal = this.ocx.InsertFormatCols(nInsertAfterCol, nInsertCols, nSameAsStartCol, nSameAsEndCol);
-            return retVal;
+            return this.ocx.InsertFormatCols(nInsertAfterCol, nInsertCols, nSameAsStartCol, nSameAsEndCol);
         }
 
         /// <summary>
@@ -644,8 +605,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopyRowCellFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The source and target ranges are not checked for order or overlap here.
-            bool retVal = this.ocx.CopyRowCellFormat(nStartRow, nEndRow, nSameAsStartRow, nSameAsEndRow);
-            return retVal;
+            return this.ocx.CopyRowCellFormat(nStartRow, nEndRow, nSameAsStartRow, nSameAsEndRow);
         }
 
         /// <summary>
@@ -656,8 +616,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopyColCellFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The column ranges are not checked for order or overlap here.
-            bool retVal = this.ocx.CopyColCellFormat(nStartCol, nEndCol, nSameAsStartCol, nSameAsEndCol);
-            return retVal;
+            return this.ocx.CopyColCellFormat(nStartCol, nEndCol, nSameAsStartCol, nSameAsEndCol);
         }
 
         /// <summary>
@@ -668,8 +627,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDatabaseSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The string is returned as the control gives it.
-            string retVal = this.ocx.GetDatabaseSource();
-            return retVal;
+            return this.ocx.GetDatabaseSource();
         }
 
         /// <summary>
@@ -691,8 +649,7 @@ namespace AxBriviTix {
             }
             // Like the other On methods, this takes no arguments and returns the control's result
             // unchanged.
-            bool retVal = this.ocx.OnSetPaperColor();
-            return retVal;
+            return this.ocx.OnSetPaperColor();
         }
 
         /// <summary>
@@ -702,8 +659,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPaperColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPaperColor();
-            return retVal;
+            return this.ocx.GetPaperColor();
         }
 
         /// <summary>
@@ -713,8 +669,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetSysGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnSetSysGridLine();
-            return retVal;
+            return this.ocx.OnSetSysGridLine();
         }
 
         /// <summary>
@@ -724,8 +679,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnInsertFormatRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnInsertFormatRows();
-            return retVal;
+            return this.ocx.OnInsertFormatRows();
         }
 
         /// <summary>
@@ -735,8 +689,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnInsertFormatCols", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnInsertFormatCols();
-            return retVal;
+            return this.ocx.OnInsertFormatCols();
         }
 
         /// <summary>
@@ -746,8 +699,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnCopyRowCellFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnCopyRowCellFormat();
-            return retVal;
+            return this.ocx.OnCopyRowCellFormat();
         }
 
         /// <summary>
@@ -757,8 +709,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnCopyColCellFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OnCopyColCellFormat();
-            return retVal;
+            return this.ocx.OnCopyColCellFormat();
         }
 
         /// <summary>
@@ -770,8 +721,7 @@ namespace AxBriviTix {
             }
             // The rectangle corners are forwarded unchanged. Start and end are not swapped or
             // validated.
-            bool retVal = this.ocx.SetCellCanPrint(nStartRow, nStartCol, nEndRow, nEndCol, bPrint);
-            return retVal;
+            return this.ocx.SetCellCanPrint(nStartRow, nStartCol, nEndRow, nEndCol, bPrint);
         }
 
         /// <summary>
@@ -782,8 +732,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellCanPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This reads the flag for one cell. The wrapper does no bounds check.
-            bool retVal = this.ocx.IsCellCanPrint(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellCanPrint(nRow, nCol);
         }
 
         /// <summary>
@@ -805,8 +754,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFinanceHeadType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The rectangle is forwarded unchanged, and a false return is the only failure signal.
-            bool retVal = this.ocx.SetCellFinanceHeadType(nStartRow, nStartCol, nEndRow, nEndCol);
-            return retVal;
+            return this.ocx.SetCellFinanceHeadType(nStartRow, nStartCol, nEndRow, nEndCol);
         }
 
         /// <summary>
@@ -816,8 +764,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFinanceType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetCellFinanceType(nStartRow, nStartCol, nEndRow, nEndCol);
-            return retVal;
+            return this.ocx.SetCellFinanceType(nStartRow, nStartCol, nEndRow, nEndCol);
         }
 
         /// <summary>
@@ -839,8 +786,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellOnlyPrintText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The rectangle corners are forwarded unchanged, as in SetCellCanPrint.
-            bool retVal = this.ocx.SetCellOnlyPrintText(nStartRow, nStartCol, nEndRow, nEndCol, bPrint);
-            return retVal;
+            return this.ocx.SetCellOnlyPrintText(nStartRow, nStartCol, nEndRow, nEndCol, bPrint);
         }
 
         /// <summary>
@@ -850,8 +796,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellOnlyPrintText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsCellOnlyPrintText(nRow, nCol);
-            return retVal;
+            return this.ocx.IsCellOnlyPrintText(nRow, nCol);
         }
 
         /// <summary>
@@ -864,8 +809,7 @@ namespace AxBriviTix {
             // nFindRow and nFindCol are passed by reference, so the caller's variables receive
             // whatever the control writes back. Check the bool result before trusting them,
             // because the wrapper does not reset them when the call fails.
-            bool retVal = this.ocx.FindCellVarName(szCellVarName, ref nFindRow, ref nFindCol);
-            return retVal;
+            return this.ocx.FindCellVarName(szCellVarName, ref nFindRow, ref nFindCol);
         }
 
         /// <summary>
@@ -877,8 +821,7 @@ namespace AxBriviTix {
             }
             // The range is forwarded unchanged. The wrapper does not define how this differs from
             // ClearCellText; that is left to the control.
-            bool retVal = this.ocx.ClearCell(startRow, startCol, endRow, endCol);
-            return retVal;
+            return this.ocx.ClearCell(startRow, startCol, endRow, endCol);
         }
 
         /// <summary>
@@ -888,8 +831,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearCellText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ClearCellText(startRow, startCol, endRow, endCol);
-            return retVal;
+            return this.ocx.ClearCellText(startRow, startCol, endRow, endCol);
         }
 
         /// <summary>
@@ -914,8 +856,7 @@ namespace AxBriviTix {
             }
             // szXLabel is passed as a single string. Any list format inside it is parsed by the
             // control.
-            bool retVal = this.ocx.SetXLabelArray(szXLabel);
-            return retVal;
+            return this.ocx.SetXLabelArray(szXLabel);
         }
 
         /// <summary>
@@ -925,8 +866,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLegendArray", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetLegendArray(szLegend);
-            return retVal;
+            return this.ocx.SetLegendArray(szLegend);
         }
 
         /// <summary>
@@ -937,8 +877,7 @@ namespace AxBriviTix {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetHScrollPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nStartCol is not clamped here. Out-of-range values are handled only by the control.
-            bool retVal = this.ocx.SetHScrollPos(nStartCol);
-            return retVal;
+            return this.ocx.SetHScrollPos(nStartCol);
         }
 
         /// <summary>
@@ -948,8 +887,7 @@ namespace AxBriviTix {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVScrollPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetVScrollPos(nStartRow);
-            return retVal;
+            return this.ocx.SetVScrollPos(nStartRow);
         }
 
         /// <summary>

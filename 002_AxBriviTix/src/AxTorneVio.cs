@@ -113,8 +113,7 @@ namespace AxBriviTix
 				throw new AxHost.InvalidActiveXStateException("InsertDBRows", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// The Int16 count is forwarded unchanged. Values above 32767 cannot be expressed, so a
 			// caller holding an int row count must narrow it before calling.
-			bool InsertDBRowsRetVal = ocx.InsertDBRows(szDataSourceName, nInsertRows, bInsertFirstRow);
-			return InsertDBRowsRetVal;
+			return ocx.InsertDBRows(szDataSourceName, nInsertRows, bInsertFirstRow);
 		}
 		/// <summary>
 		/// Row and column are forwarded without bounds checks, and a rejected cell shows up only as
@@ -124,15 +123,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("TreeComboAddSelectedValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool TreeComboAddSelectedValueRetVal = ocx.TreeComboAddSelectedValue(nRow, nCol, szIDValue, bSelectAll);
-			return TreeComboAddSelectedValueRetVal;
+			return ocx.TreeComboAddSelectedValue(nRow, nCol, szIDValue, bSelectAll);
 		}
 		public virtual string GetTreeComboCellValue(int nRow, int nCol, bool bGetIDValue)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetTreeComboCellValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string GetTreeComboCellValueRetVal = ocx.GetTreeComboCellValue(nRow, nCol, bGetIDValue);
-			return GetTreeComboCellValueRetVal;
+			return ocx.GetTreeComboCellValue(nRow, nCol, bGetIDValue);
 		}
 		/// <summary>
 		/// This method has no return value, so any dialog it shows is handled entirely by the
@@ -148,22 +145,19 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetCalculateButton", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetCalculateButtonRetVal = ocx.SetCalculateButton(nRow, nCol, strButtonText);
-			return SetCalculateButtonRetVal;
+			return ocx.SetCalculateButton(nRow, nCol, strButtonText);
 		}
 		public virtual bool IsCellBrowserType(int nRow, int nCol)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsCellBrowserType", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsCellBrowserTypeRetVal = ocx.IsCellBrowserType(nRow, nCol);
-			return IsCellBrowserTypeRetVal;
+			return ocx.IsCellBrowserType(nRow, nCol);
 		}
 		public virtual bool SetCellBrowserType(int nRow, int nCol, string szBrowserContent, bool bFileContent)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetCellBrowserType", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetCellBrowserTypeRetVal = ocx.SetCellBrowserType(nRow, nCol, szBrowserContent, bFileContent);
-			return SetCellBrowserTypeRetVal;
+			return ocx.SetCellBrowserType(nRow, nCol, szBrowserContent, bFileContent);
 		}
 		/// <summary>
 		/// The parameterless On methods return only the control's bool. Nothing about their outcome
@@ -173,22 +167,19 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnSetCellBrowserType", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnSetCellBrowserTypeRetVal = ocx.OnSetCellBrowserType();
-			return OnSetCellBrowserTypeRetVal;
+			return ocx.OnSetCellBrowserType();
 		}
 		public virtual string GetInstallPath()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetInstallPath", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string GetInstallPathRetVal = ocx.GetInstallPath();
-			return GetInstallPathRetVal;
+			return ocx.GetInstallPath();
 		}
 		public virtual bool OnFlashChartWizard()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnFlashChartWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnFlashChartWizardRetVal = ocx.OnFlashChartWizard();
-			return OnFlashChartWizardRetVal;
+			return ocx.OnFlashChartWizard();
 		}
 		/// <summary>
 		/// The name string is returned as the control gives it. Any empty or null result for an
@@ -198,8 +189,7 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetRowName", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string GetRowNameRetVal = ocx.GetRowName(nRow);
-			return GetRowNameRetVal;
+			return ocx.GetRowName(nRow);
 		}
 		/// <summary>
 		/// The start and end rows are forwarded as given. No check is made that the start row is
@@ -219,8 +209,7 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetNameRow", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int GetNameRowRetVal = ocx.GetNameRow(szRowName);
-			return GetNameRowRetVal;
+			return ocx.GetNameRow(szRowName);
 		}
 		public virtual void SetFlashChartSwfFilePath(string szPath)
 		{
@@ -232,15 +221,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetFlashChartSwfFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string GetFlashChartSwfFilePathRetVal = ocx.GetFlashChartSwfFilePath();
-			return GetFlashChartSwfFilePathRetVal;
+			return ocx.GetFlashChartSwfFilePath();
 		}
 		public virtual bool IsFlashChartReport()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsFlashChartReport", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsFlashChartReportRetVal = ocx.IsFlashChartReport();
-			return IsFlashChartReportRetVal;
+			return ocx.IsFlashChartReport();
 		}
 		/// <summary>
 		/// The handle is an int forwarded unchanged. This wrapper does not track which handles are
@@ -250,22 +237,19 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsAutoPositionByRowName", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsAutoPositionByRowNameRetVal = ocx.IsAutoPositionByRowName(lHandle);
-			return IsAutoPositionByRowNameRetVal;
+			return ocx.IsAutoPositionByRowName(lHandle);
 		}
 		public virtual bool SetAutoPositionByRowName(int lHandle, string szRowName)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetAutoPositionByRowName", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetAutoPositionByRowNameRetVal = ocx.SetAutoPositionByRowName(lHandle, szRowName);
-			return SetAutoPositionByRowNameRetVal;
+			return ocx.SetAutoPositionByRowName(lHandle, szRowName);
 		}
 		public virtual bool OnSetAutoPositionByRowName()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnSetAutoPositionByRowName", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnSetAutoPositionByRowNameRetVal = ocx.OnSetAutoPositionByRowName();
-			return OnSetAutoPositionByRowNameRetVal;
+			return ocx.OnSetAutoPositionByRowName();
 		}
 		/// <summary>
 		/// The four SetFlashChartParam calls each forward one group of chart settings and return
@@ -309,15 +293,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("CreateFlashChart", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int CreateFlashChartRetVal = ocx.CreateFlashChart(lChartHandle, nStartRow, nStartCol, nEndRow, nEndCol);
-			return CreateFlashChartRetVal;
+			return ocx.CreateFlashChart(lChartHandle, nStartRow, nStartCol, nEndRow, nEndCol);
 		}
 		public virtual bool OnSetCellProperty()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnSetCellProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnSetCellPropertyRetVal = ocx.OnSetCellProperty();
-			return OnSetCellPropertyRetVal;
+			return ocx.OnSetCellProperty();
 		}
 		/// <summary>
 		/// The HTTP flag is forwarded unchanged. This wrapper performs no network access itself.
@@ -332,15 +314,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsCellCanEdit", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsCellCanEditRetVal = ocx.IsCellCanEdit(nRow, nCol);
-			return IsCellCanEditRetVal;
+			return ocx.IsCellCanEdit(nRow, nCol);
 		}
 		public virtual bool IsOnlyShowPageFooterRowLastPage()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsOnlyShowPageFooterRowLastPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsOnlyShowPageFooterRowLastPageRetVal = ocx.IsOnlyShowPageFooterRowLastPage();
-			return IsOnlyShowPageFooterRowLastPageRetVal;
+			return ocx.IsOnlyShowPageFooterRowLastPage();
 		}
 		/// <summary>
 		/// As with the other Set and Is pairs in this class, no copy of the flag is kept here.
@@ -356,29 +336,25 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnCustomReportWizard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnCustomReportWizardRetVal = ocx.OnCustomReportWizard(szDBStruct);
-			return OnCustomReportWizardRetVal;
+			return ocx.OnCustomReportWizard(szDBStruct);
 		}
 		public virtual bool IsAutoChangeCellData(int nRow, int nCol)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsAutoChangeCellData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsAutoChangeCellDataRetVal = ocx.IsAutoChangeCellData(nRow, nCol);
-			return IsAutoChangeCellDataRetVal;
+			return ocx.IsAutoChangeCellData(nRow, nCol);
 		}
 		public virtual bool SetAutoChangeCellData(int nRow, int nCol, bool bSet)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetAutoChangeCellData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetAutoChangeCellDataRetVal = ocx.SetAutoChangeCellData(nRow, nCol, bSet);
-			return SetAutoChangeCellDataRetVal;
+			return ocx.SetAutoChangeCellData(nRow, nCol, bSet);
 		}
 		public virtual bool IsQueryDataAsNewInputData()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsQueryDataAsNewInputData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsQueryDataAsNewInputDataRetVal = ocx.IsQueryDataAsNewInputData();
-			return IsQueryDataAsNewInputDataRetVal;
+			return ocx.IsQueryDataAsNewInputData();
 		}
 		public virtual void SetQueryDataAsNewInputData(bool bSet)
 		{
@@ -394,8 +370,7 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetParameterValue1", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string GetParameterValue1RetVal = ocx.GetParameterValue1(strParameterName);
-			return GetParameterValue1RetVal;
+			return ocx.GetParameterValue1(strParameterName);
 		}
 		public virtual void SetNotShowFunctionErrorMsg(bool bSet)
 		{
@@ -407,8 +382,7 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsNotShowFunctionErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsNotShowFunctionErrorMsgRetVal = ocx.IsNotShowFunctionErrorMsg();
-			return IsNotShowFunctionErrorMsgRetVal;
+			return ocx.IsNotShowFunctionErrorMsg();
 		}
 		/// <summary>
 		/// Values are only handed to the control, so nothing here de-duplicates repeated table and
@@ -434,15 +408,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetOneStatScript1", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string GetOneStatScript1RetVal = ocx.GetOneStatScript1(nDataSourceIndex);
-			return GetOneStatScript1RetVal;
+			return ocx.GetOneStatScript1(nDataSourceIndex);
 		}
 		public virtual bool SetCellTreeCombo(int nRow, int nCol)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetCellTreeCombo", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetCellTreeComboRetVal = ocx.SetCellTreeCombo(nRow, nCol);
-			return SetCellTreeComboRetVal;
+			return ocx.SetCellTreeCombo(nRow, nCol);
 		}
 		/// <summary>
 		/// The last parameter is an int even though its name reads like a flag. It is passed
@@ -453,15 +425,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetCellTreeComboBindFieldValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetCellTreeComboBindFieldValueRetVal = ocx.SetCellTreeComboBindFieldValue(nRow, nCol, szDataSourceName, szTreeFieldID, szTreeFieldName, szTreeFieldParentID, bShowAllButton, bBindColShowHideUseCellField, bBindColShowHideUseCellValue, bBindColShowHideUseStringValue, bReturnSelectedShowName, bDefaultSelectAll);
-			return SetCellTreeComboBindFieldValueRetVal;
+			return ocx.SetCellTreeComboBindFieldValue(nRow, nCol, szDataSourceName, szTreeFieldID, szTreeFieldName, szTreeFieldParentID, bShowAllButton, bBindColShowHideUseCellField, bBindColShowHideUseCellValue, bBindColShowHideUseStringValue, bReturnSelectedShowName, bDefaultSelectAll);
 		}
 		public virtual bool OnSetCellTreeCombo()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnSetCellTreeCombo", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnSetCellTreeComboRetVal = ocx.OnSetCellTreeCombo();
-			return OnSetCellTreeComboRetVal;
+			return ocx.OnSetCellTreeCombo();
 		}
 		/// <summary>
 		/// The source and destination names are forwarded as given. Passing the same name for both
@@ -471,22 +441,19 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("CopyDataToDataSource", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool CopyDataToDataSourceRetVal = ocx.CopyDataToDataSource(szSourceDataSourceName, szDestDataSourceName);
-			return CopyDataToDataSourceRetVal;
+			return ocx.CopyDataToDataSource(szSourceDataSourceName, szDestDataSourceName);
 		}
 		public virtual bool SetCellComboShowValue(int nRow, int nCol, bool bShowValue)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("SetCellComboShowValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool SetCellComboShowValueRetVal = ocx.SetCellComboShowValue(nRow, nCol, bShowValue);
-			return SetCellComboShowValueRetVal;
+			return ocx.SetCellComboShowValue(nRow, nCol, bShowValue);
 		}
 		public virtual bool IsCellComboShowValue(int nRow, int nCol)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsCellComboShowValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsCellComboShowValueRetVal = ocx.IsCellComboShowValue(nRow, nCol);
-			return IsCellComboShowValueRetVal;
+			return ocx.IsCellComboShowValue(nRow, nCol);
 		}
 		/// <summary>
 		/// This setter and IsEditStateError read and write one flag held by the control, with no
@@ -502,8 +469,7 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsEditStateError", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsEditStateErrorRetVal = ocx.IsEditStateError();
-			return IsEditStateErrorRetVal;
+			return ocx.IsEditStateError();
 		}
 		/// <summary>
 		/// FindFieldNameRow, FindFieldNameCol, GetCellValueRow and GetCellValueCol each return the
@@ -513,29 +479,25 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("FindFieldNameRow", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int FindFieldNameRowRetVal = ocx.FindFieldNameRow(szFieldName);
-			return FindFieldNameRowRetVal;
+			return ocx.FindFieldNameRow(szFieldName);
 		}
 		public virtual int FindFieldNameCol(string szFieldName)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("FindFieldNameCol", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int FindFieldNameColRetVal = ocx.FindFieldNameCol(szFieldName);
-			return FindFieldNameColRetVal;
+			return ocx.FindFieldNameCol(szFieldName);
 		}
 		public virtual int GetCellValueRow(string szValue)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetCellValueRow", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int GetCellValueRowRetVal = ocx.GetCellValueRow(szValue);
-			return GetCellValueRowRetVal;
+			return ocx.GetCellValueRow(szValue);
 		}
 		public virtual int GetCellValueCol(string szValue)
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("GetCellValueCol", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int GetCellValueColRetVal = ocx.GetCellValueCol(szValue);
-			return GetCellValueColRetVal;
+			return ocx.GetCellValueCol(szValue);
 		}
 		/// <summary>
 		/// The sheet index is an Int16 and is forwarded as is. The file name is not validated or
@@ -545,15 +507,13 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("ImportExcelDataToInputReport", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ImportExcelDataToInputReportRetVal = ocx.ImportExcelDataToInputReport(szFileName, nSheetIndex);
-			return ImportExcelDataToInputReportRetVal;
+			return ocx.ImportExcelDataToInputReport(szFileName, nSheetIndex);
 		}
 		public virtual bool OnImportExcelDataToInputReport()
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("OnImportExcelDataToInputReport", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool OnImportExcelDataToInputReportRetVal = ocx.OnImportExcelDataToInputReport();
-			return OnImportExcelDataToInputReportRetVal;
+			return ocx.OnImportExcelDataToInputReport();
 		}
 		/// <summary>
 		/// The setter and IsHttpPostGetData form a pair, with the state held by the control and not
@@ -570,8 +530,7 @@ namespace AxBriviTix
 		{
 			if ( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsHttpPostGetData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool IsHttpPostGetDataRetVal = ocx.IsHttpPostGetData();
-			return IsHttpPostGetDataRetVal;
+			return ocx.IsHttpPostGetData();
 		}
 	}
 }

@@ -16,8 +16,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrimaryKeyCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnObject = this.ocx.GetPrimaryKeyCount();
-            return returnObject;
+            return this.ocx.GetPrimaryKeyCount();
         }
 
         /// <summary>
@@ -29,8 +28,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePrimaryKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.DeletePrimaryKey(nIndex);
-            return returnObject;
+            return this.ocx.DeletePrimaryKey(nIndex);
         }
 
         /// <summary>
@@ -41,8 +39,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteOracleSequence", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.DeleteOracleSequence(nIndex);
-            return returnObject;
+            return this.ocx.DeleteOracleSequence(nIndex);
         }
 
         /// <summary>
@@ -53,8 +50,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMainRowState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetMainRowState(nRowState);
-            return returnObject;
+            return this.ocx.SetMainRowState(nRowState);
         }
 
         /// <summary>
@@ -65,8 +61,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSubRowState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetSubRowState(nRow, nRowState);
-            return returnObject;
+            return this.ocx.SetSubRowState(nRow, nRowState);
         }
 
         /// <summary>
@@ -77,8 +72,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddNewRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.AddNewRecord();
-            return returnObject;
+            return this.ocx.AddNewRecord();
         }
 
         /// <summary>
@@ -96,8 +90,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInputContentType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnObject = this.ocx.GetInputContentType();
-            return returnObject;
+            return this.ocx.GetInputContentType();
         }
 
         /// <summary>
@@ -115,8 +108,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOutputContentType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnObject = this.ocx.GetOutputContentType();
-            return returnObject;
+            return this.ocx.GetOutputContentType();
         }
 
         /// <summary>
@@ -138,8 +130,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetStatDataSource1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetStatDataSource1(szDataSource, nFlag, szDataSourceName);
-            return returnObject;
+            return this.ocx.SetStatDataSource1(szDataSource, nFlag, szDataSourceName);
         }
 
         public virtual void SetCanEndEdit(bool bCanEndEdit) {
@@ -153,16 +144,14 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetBeforeEndEditScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.OnSetBeforeEndEditScript();
-            return returnObject;
+            return this.ocx.OnSetBeforeEndEditScript();
         }
 
         public virtual bool FindCriteriaString(string szSource, string szCriteriaString) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindCriteriaString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.FindCriteriaString(szSource, szCriteriaString);
-            return returnObject;
+            return this.ocx.FindCriteriaString(szSource, szCriteriaString);
         }
 
         /// <summary>
@@ -173,8 +162,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetBeforeEndEditScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetBeforeEndEditScript(nRow, nCol, lpszScript, bJScript);
-            return returnObject;
+            return this.ocx.SetBeforeEndEditScript(nRow, nCol, lpszScript, bJScript);
         }
 
         public virtual void EndCalculate() {
@@ -199,24 +187,21 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetBeforeCalculateScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.OnSetBeforeCalculateScript();
-            return returnObject;
+            return this.ocx.OnSetBeforeCalculateScript();
         }
 
         public virtual bool OnSaveAsOneImageFile() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSaveAsOneImageFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.OnSaveAsOneImageFile();
-            return returnObject;
+            return this.ocx.OnSaveAsOneImageFile();
         }
 
         public virtual bool IsPrintCombiNationCellRowNoSplit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintCombiNationCellRowNoSplit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintCombiNationCellRowNoSplit();
-            return returnObject;
+            return this.ocx.IsPrintCombiNationCellRowNoSplit();
         }
 
         public virtual void SetPrintCombiNationCellRowNoSplit(bool bSet) {
@@ -230,8 +215,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintCombiNationCellColNoSplit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintCombiNationCellColNoSplit();
-            return returnObject;
+            return this.ocx.IsPrintCombiNationCellColNoSplit();
         }
 
         public virtual void SetPrintCombiNationCellColNoSplit(bool bSet) {
@@ -245,8 +229,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintPictureCombiNationCellRowNoSplit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintPictureCombiNationCellRowNoSplit();
-            return returnObject;
+            return this.ocx.IsPrintPictureCombiNationCellRowNoSplit();
         }
 
         public virtual void SetPrintPictureCombiNationCellRowNoSplit(bool bSet) {
@@ -260,8 +243,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintPictureCombiNationCellColNoSplit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintPictureCombiNationCellColNoSplit();
-            return returnObject;
+            return this.ocx.IsPrintPictureCombiNationCellColNoSplit();
         }
 
         public virtual void SetPrintPictureCombiNationCellColNoSplit(bool bSet) {
@@ -279,8 +261,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertPopupMenu", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.InsertPopupMenu(nInsertBefore, lpszMenuName, lpszScript, nMenuType, bChecked);
-            return returnObject;
+            return this.ocx.InsertPopupMenu(nInsertBefore, lpszMenuName, lpszScript, nMenuType, bChecked);
         }
 
         public virtual void SetDefaultDialogFileName(string szDefaultFileName) {
@@ -312,40 +293,35 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScriptItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetScriptItem(szItem);
-            return returnObject;
+            return this.ocx.GetScriptItem(szItem);
         }
 
         public virtual string OnSelectFunction() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSelectFunction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.OnSelectFunction();
-            return returnObject;
+            return this.ocx.OnSelectFunction();
         }
 
         public virtual bool OnLogin() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnLogin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.OnLogin();
-            return returnObject;
+            return this.ocx.OnLogin();
         }
 
         public virtual int GetCalculateTime() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCalculateTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.GetCalculateTime();
-            return returnObject;
+            return this.ocx.GetCalculateTime();
         }
 
         public virtual bool IsSortByField() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSortByField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsSortByField();
-            return returnObject;
+            return this.ocx.IsSortByField();
         }
 
         public virtual void SetSortByField(bool bSet) {
@@ -363,32 +339,28 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortByField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SortByField(nDataSourceIndex, szFieldName);
-            return returnObject;
+            return this.ocx.SortByField(nDataSourceIndex, szFieldName);
         }
 
         public virtual string GetCellFieldName(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellFieldName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetCellFieldName(nRow, nCol);
-            return returnObject;
+            return this.ocx.GetCellFieldName(nRow, nCol);
         }
 
         public virtual bool SetCellComboAutoBindField(int nRow, int nCol, bool bBindField) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellComboAutoBindField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetCellComboAutoBindField(nRow, nCol, bBindField);
-            return returnObject;
+            return this.ocx.SetCellComboAutoBindField(nRow, nCol, bBindField);
         }
 
         public virtual bool OnListFieldData(string szDialogTitle, string szFieldShowNameArray, string szFieldNameArray) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnListFieldData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.OnListFieldData(szDialogTitle, szFieldShowNameArray, szFieldNameArray);
-            return returnObject;
+            return this.ocx.OnListFieldData(szDialogTitle, szFieldShowNameArray, szFieldNameArray);
         }
 
         /// <summary>
@@ -398,8 +370,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedListFieldData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetSelectedListFieldData(nIndex);
-            return returnObject;
+            return this.ocx.GetSelectedListFieldData(nIndex);
         }
 
         /// <summary>
@@ -410,24 +381,21 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellSequenceNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetCellSequenceNumber(nStartRow, nStartCol, nEndRow, nEndCol, nOffsetRow, nOffsetCol, nSequenceNumberShowType, nSequenceNumberGenerateRule, szShowFormat);
-            return returnObject;
+            return this.ocx.SetCellSequenceNumber(nStartRow, nStartCol, nEndRow, nEndCol, nOffsetRow, nOffsetCol, nSequenceNumberShowType, nSequenceNumberGenerateRule, szShowFormat);
         }
 
         public virtual bool OnSetCellSequenceNumber() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnSetCellSequenceNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.OnSetCellSequenceNumber();
-            return returnObject;
+            return this.ocx.OnSetCellSequenceNumber();
         }
 
         public virtual bool IsRowColLabelCellControlCanEdit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRowColLabelCellControlCanEdit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsRowColLabelCellControlCanEdit();
-            return returnObject;
+            return this.ocx.IsRowColLabelCellControlCanEdit();
         }
 
         public virtual void SetRowColLabelCellControlCanEdit(bool bSet) {
@@ -441,24 +409,21 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellSequenceNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsCellSequenceNumber(nRow, nCol);
-            return returnObject;
+            return this.ocx.IsCellSequenceNumber(nRow, nCol);
         }
 
         public virtual string GetCellSequenceNumberScript(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellSequenceNumberScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetCellSequenceNumberScript(nRow, nCol);
-            return returnObject;
+            return this.ocx.GetCellSequenceNumberScript(nRow, nCol);
         }
 
         public virtual bool IsAutoJudgeDetailOneRecordRows() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAutoJudgeDetailOneRecordRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsAutoJudgeDetailOneRecordRows();
-            return returnObject;
+            return this.ocx.IsAutoJudgeDetailOneRecordRows();
         }
 
         public virtual void SetPrintPageVertCenter(bool bSet) {
@@ -472,16 +437,14 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintPageVertCenter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintPageVertCenter();
-            return returnObject;
+            return this.ocx.IsPrintPageVertCenter();
         }
 
         public virtual bool IsPrintCombiCellHorzLine() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintCombiCellHorzLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintCombiCellHorzLine();
-            return returnObject;
+            return this.ocx.IsPrintCombiCellHorzLine();
         }
 
         public virtual void SetPrintCombiCellHorzLine(bool bSet) {
@@ -495,8 +458,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintCombiCellVertLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintCombiCellVertLine();
-            return returnObject;
+            return this.ocx.IsPrintCombiCellVertLine();
         }
 
         public virtual void SetPrintCombiCellVertLine(bool bSet) {
@@ -512,8 +474,7 @@ namespace AxBriviTix
             }
             // The explicit cast fixes the wrapper's return type as double for callers. Any
             // conversion happens here, before the value leaves the wrapper.
-            double returnObject = ((double)(this.ocx.GetCurrentFileVersion()));
-            return returnObject;
+            return this.ocx.GetCurrentFileVersion();
         }
 
         /// <summary>
@@ -524,8 +485,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnColorDilog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.OnColorDilog(lColor, lpszDialogTitle);
-            return returnObject;
+            return this.ocx.OnColorDilog(lColor, lpszDialogTitle);
         }
 
         /// <summary>
@@ -536,8 +496,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowMessageBox1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.ShowMessageBox1(lpszTitle, lpszMessage, nType);
-            return returnObject;
+            return this.ocx.ShowMessageBox1(lpszTitle, lpszMessage, nType);
         }
 
         /// <summary>
@@ -548,24 +507,21 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportUserFunctionsFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.ImportUserFunctionsFromString(szString);
-            return returnObject;
+            return this.ocx.ImportUserFunctionsFromString(szString);
         }
 
         public virtual bool AppendUserFunctionsFromString(string szString) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendUserFunctionsFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.AppendUserFunctionsFromString(szString);
-            return returnObject;
+            return this.ocx.AppendUserFunctionsFromString(szString);
         }
 
         public virtual string GetCurrentVersion() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetCurrentVersion();
-            return returnObject;
+            return this.ocx.GetCurrentVersion();
         }
 
         /// <summary>
@@ -576,8 +532,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartObjectColorPalatte", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetChartObjectColorPalatte(lObjectHandle, nPalatteIndex);
-            return returnObject;
+            return this.ocx.SetChartObjectColorPalatte(lObjectHandle, nPalatteIndex);
         }
 
         /// <summary>
@@ -596,16 +551,14 @@ namespace AxBriviTix
             }
             // The zoom is also cast to double on the way out, as in GetCurrentFileVersion. A value
             // read here and passed back to SetZoomScale keeps its type on the .NET side.
-            double returnObject = ((double)(this.ocx.GetZoomScale()));
-            return returnObject;
+            return this.ocx.GetZoomScale();
         }
 
         public virtual string GetCellValUseVarName(string szCellVarName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellValUseVarName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetCellValUseVarName(szCellVarName);
-            return returnObject;
+            return this.ocx.GetCellValUseVarName(szCellVarName);
         }
 
         /// <summary>
@@ -616,16 +569,14 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHitCellRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.GetHitCellRow(x, y);
-            return returnObject;
+            return this.ocx.GetHitCellRow(x, y);
         }
 
         public virtual int GetHitCellCol(int x, int y) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHitCellCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.GetHitCellCol(x, y);
-            return returnObject;
+            return this.ocx.GetHitCellCol(x, y);
         }
 
         /// <summary>
@@ -636,32 +587,28 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellLeftShrinkCharNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetCellLeftShrinkCharNum(nStartRow, nStartCol, nEndRow, nEndCol, nShrinkCharNum);
-            return returnObject;
+            return this.ocx.SetCellLeftShrinkCharNum(nStartRow, nStartCol, nEndRow, nEndCol, nShrinkCharNum);
         }
 
         public virtual string GetCellExcelFormatString(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellExcelFormatString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetCellExcelFormatString(nRow, nCol);
-            return returnObject;
+            return this.ocx.GetCellExcelFormatString(nRow, nCol);
         }
 
         public virtual short GetCellLeftShrinkCharNum(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellLeftShrinkCharNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnObject = this.ocx.GetCellLeftShrinkCharNum(nRow, nCol);
-            return returnObject;
+            return this.ocx.GetCellLeftShrinkCharNum(nRow, nCol);
         }
 
         public virtual bool IsCombinationCellTransparent(int nRow, int nCol) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCombinationCellTransparent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsCombinationCellTransparent(nRow, nCol);
-            return returnObject;
+            return this.ocx.IsCombinationCellTransparent(nRow, nCol);
         }
 
         /// <summary>
@@ -671,16 +618,14 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCombinationCellTransparent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetCombinationCellTransparent(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
-            return returnObject;
+            return this.ocx.SetCombinationCellTransparent(nStartRow, nStartCol, nEndRow, nEndCol, bSet);
         }
 
         public virtual bool IsPrintBkImageFromStartPosPerPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPrintBkImageFromStartPosPerPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsPrintBkImageFromStartPosPerPage();
-            return returnObject;
+            return this.ocx.IsPrintBkImageFromStartPosPerPage();
         }
 
         public virtual void SetPrintBkImageFromStartPosPerPage(bool bSet) {
@@ -694,8 +639,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDiffPrinterUseSamePrintPaperSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.IsDiffPrinterUseSamePrintPaperSize();
-            return returnObject;
+            return this.ocx.IsDiffPrinterUseSamePrintPaperSize();
         }
 
         public virtual void SetDiffPrinterUseSamePrintPaperSize(bool bSet) {
@@ -713,16 +657,14 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCustomPrintPaper", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.AddCustomPrintPaper(szPaperName, nPaperWidth, nPaperHeight);
-            return returnObject;
+            return this.ocx.AddCustomPrintPaper(szPaperName, nPaperWidth, nPaperHeight);
         }
 
         public virtual bool SetPrintPaperSize1(string szPaperName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintPaperSize1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.SetPrintPaperSize1(szPaperName);
-            return returnObject;
+            return this.ocx.SetPrintPaperSize1(szPaperName);
         }
 
         /// <summary>
@@ -732,8 +674,7 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintPaperValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.GetPrintPaperValue(szPaperName);
-            return returnObject;
+            return this.ocx.GetPrintPaperValue(szPaperName);
         }
     }
 }
