@@ -47,7 +47,7 @@ namespace BriviTix {
             // either field is assigned. The provider therefore stays uninitialized, and the next
             // add call runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out tp);
-            m_ConnectionPoint = ((IConnectionPoint)(tp));
+            m_ConnectionPoint = tp;
             // A new list replaces the field. Init runs only while m_ConnectionPoint is null, and
             // the remove methods clear this list at the same moment they clear the connection
             // point, so no registered helper is lost.
