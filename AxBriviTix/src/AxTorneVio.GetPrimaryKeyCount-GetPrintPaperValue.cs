@@ -472,8 +472,6 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentFileVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast fixes the wrapper's return type as double for callers. Any
-            // conversion happens here, before the value leaves the wrapper.
             return this.ocx.GetCurrentFileVersion();
         }
 
@@ -549,8 +547,6 @@ namespace AxBriviTix
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetZoomScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The zoom is also cast to double on the way out, as in GetCurrentFileVersion. A value
-            // read here and passed back to SetZoomScale keeps its type on the .NET side.
             return this.ocx.GetZoomScale();
         }
 

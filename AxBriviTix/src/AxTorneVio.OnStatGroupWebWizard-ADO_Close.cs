@@ -233,8 +233,7 @@ namespace AxBriviTix {
         }
         
         /// <summary>
-        /// The index is cast to short as it is returned. Callers should not assume it is
-        /// non-negative.
+        /// Callers should not assume the index is non-negative.
         /// </summary>
         public virtual short GetSelectedObjectIndex() {
             if ((this.ocx == null)) {
